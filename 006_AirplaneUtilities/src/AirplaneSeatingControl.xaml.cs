@@ -225,8 +225,8 @@ namespace AirplaneUtilities
             {
                 // This is the grid row of the aisle, where the row numbers are written. With 6
                 // seats and an aisle at 3 it is 6 - 3 + 1 = 4, the gap ComputeLayoutCoordinates
-                // leaves between seats 4 and 3.
-                var position = aircraftInfo.SeatsInRow - aislePos + 1;
+                // leaves between seats 4 and 3; each higher aisle above it pushes it down by one.
+                var position = aircraftInfo.SeatsInRow - aislePos + 1 + aircraftInfo.AislePositions.Count(p => p > aislePos);
 
                 for (int row = 1; row <= newAircraftInfo.RowCount; ++row)
                 {
@@ -410,7 +410,7 @@ namespace AirplaneUtilities
         {
             var coords = ComputeLayoutCoordinates(row, seat);
 
-            var element = LayoutRoot.Children.FirstOrDefault(el => Grid.GetRow((FrameworkElement)el) == coords.Row && Grid.GetColumn((FrameworkElement)el) == coords.Column);
+            var element = LayoutRoot.Children.Cast<UIElement>().FirstOrDefault(el => Grid.GetRow((FrameworkElement)el) == coords.Row && Grid.GetColumn((FrameworkElement)el) == coords.Column);
             var seatCtrl = element as Seat;
             Debug.Assert(seatCtrl != null);
 

@@ -91,18 +91,18 @@ namespace AirplaneUtilities
             {
                 // A factory must be set on the parent before empty seats are clicked.
                 Debug.Assert(parentControl.SeatReservationInfoFactory != null); 
-                parentControl.SeatReservationInfoFactory.CreateSeatReservationInfo(this, row, seat, SeatReservationStatus.Reserved);
+                parentControl.SeatReservationInfoFactory.CreateSeatReservationInfo(this, row, seat, (int)SeatReservationStatus.Reserved);
             }
             else
             {
-                switch (seatingInfo.Status)
+                switch ((SeatReservationStatus)seatingInfo.Status)
                 {
                     case SeatReservationStatus.Reserved:
-                        seatingInfo.Status = SeatReservationStatus.WaitingList;
+                        seatingInfo.Status = (int)SeatReservationStatus.WaitingList;
                         break;
 
                     case SeatReservationStatus.WaitingList:
-                        seatingInfo.Status = SeatReservationStatus.Reserved;
+                        seatingInfo.Status = (int)SeatReservationStatus.Reserved;
                         break;
 
                     default:
