@@ -442,7 +442,6 @@ namespace LightSwitchApplication
             }
 
             [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
-            [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [EditorBrowsable(EditorBrowsableState.Never)]
             public interface IImplementation : Microsoft.LightSwitch.Internal.IEntityImplementation
             {

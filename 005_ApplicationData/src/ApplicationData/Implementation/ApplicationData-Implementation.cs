@@ -830,7 +830,7 @@ public class ApplicationDefinitionLoader : Microsoft.LightSwitch.Model.IApplicat
     /// <summary>
     /// The path of the application definition file to load.
     /// </summary>
-    private const string AppDefinition = "bin\\ApplicationDefinition.lsml";
+    private const string AppDefinition = "bin/ApplicationDefinition.lsml";
     /// <summary>
     /// Returns a stream that contains the application definition.
     /// </summary>

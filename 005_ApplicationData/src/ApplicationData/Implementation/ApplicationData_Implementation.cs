@@ -12,7 +12,6 @@ namespace ApplicationData.Implementation
     using System.ServiceModel.DomainServices.Server;
     using System.Xml.Serialization;
     using Microsoft.LightSwitch;
-    using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Framework.Validation;
     using Microsoft.LightSwitch.Internal;
     using Microsoft.LightSwitch.Security.Server;
@@ -342,7 +341,6 @@ namespace ApplicationData.Implementation
     using System.ServiceModel.DomainServices.Server;
     using System.Xml.Serialization;
     using Microsoft.LightSwitch;
-    using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Framework.Validation;
     using Microsoft.LightSwitch.Internal;
     using Microsoft.LightSwitch.Security.Server;

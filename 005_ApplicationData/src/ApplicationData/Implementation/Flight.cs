@@ -7,7 +7,6 @@ namespace ApplicationData.Implementation
 	using System.Data.Objects.DataClasses;
 	using System.Runtime.Serialization;
 	using Microsoft.LightSwitch;
-	using Microsoft.LightSwitch.Framework;
 	using System.Xml.Serialization;
 	
 	/// <summary>

@@ -12,7 +12,7 @@ namespace LightSwitchApplication.Implementation
     using System.ServiceModel.DomainServices.EntityFramework;
     using System.ServiceModel.DomainServices.Hosting;
     using System.ServiceModel.DomainServices.Server;
-    using ApplicationData.Implementation;
+    using global::ApplicationData.Implementation;
     using Microsoft.LightSwitch;
     using Microsoft.LightSwitch.Server;
     using Microsoft.LightSwitch.ServerGenerated.Implementation;
