@@ -1,4 +1,5 @@
 extern alias server;
+extern alias client;
 
 using System;
 using System.ComponentModel.Composition.Hosting;
@@ -25,6 +26,10 @@ namespace Tests
                 .Single(f => f.GetType().GetCustomAttributes(typeof(S.Framework.Base.ModuleFactoryAttribute), false)
                     .Cast<S.Framework.Base.ModuleFactoryAttribute>().Any(a => a.ModuleName == module.Name))
                 .GetModule(module);
+            var clientExports = new CompositionContainer(new AssemblyCatalog(typeof(client::LightSwitchApplication.DataWorkspace).Assembly));
+            var clientLoader = clientExports.GetExportedValue<client::Microsoft.LightSwitch.Model.IApplicationDefinitionLoaderService>();
+            var clientDefinition = new client::Microsoft.LightSwitch.Model.ApplicationDefinition(clientLoader.LoadModelFragments());
+            clientExports.GetExportedValue<client::Microsoft.LightSwitch.ClientGenerated.IClientApplicationFactory>().Start(clientDefinition, clientExports);
             return true;
         });
 

@@ -104,9 +104,30 @@ namespace Microsoft.LightSwitch
     }
 }
 
+#if CLIENT
+namespace Microsoft.LightSwitch
+#else
 namespace Microsoft.LightSwitch.Details
+#endif
 {
     public enum EntityState { Unchanged, Added, Modified, Deleted, Discarded }
+}
+
+namespace Microsoft.LightSwitch
+{
+    public interface IDetailsWithName
+    {
+        string Name { get; }
+    }
+}
+
+namespace Microsoft.LightSwitch.Details
+{
+    public interface ILoadableProperty
+    {
+        object Loader { get; }
+    }
+
 }
 
 namespace Microsoft.LightSwitch.Internal
@@ -116,6 +137,7 @@ namespace Microsoft.LightSwitch.Internal
 
     public interface IEntityImplementationHost
     {
+        bool IsNewlyAdded { get; }
         void RaisePropertyChanged(string propertyName);
     }
 
@@ -140,6 +162,8 @@ namespace Microsoft.LightSwitch.Internal
     {
         IEnumerable ExecuteQuery(string queryName, object[] args, string[] includes);
         void SaveChanges(IEntityDetails[] changes);
+        /// <summary>Makes the entities of a set reachable by navigation (loads them where they live elsewhere).</summary>
+        void LoadRelated(IEntitySet entitySet);
     }
 }
 

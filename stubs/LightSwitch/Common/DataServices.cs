@@ -22,6 +22,9 @@ namespace Microsoft.LightSwitch
 
         public string[] Includes { get; }
 
+        /// <summary>For the query of a navigation collection: makes a new entity join the collection's parent.</summary>
+        public Action<T> Join { get; set; }
+
         public Type ElementType => typeof(T);
 
         public IEnumerator<T> GetEnumerator() { return Execute(Includes).GetEnumerator(); }
@@ -34,7 +37,7 @@ namespace Microsoft.LightSwitch
         public static IDataServiceQueryable<T> Include<T>(IDataServiceQueryable<T> query, string path)
         {
             var q = query as DataServiceQueryable<T> ?? throw new NotSupportedException("Include needs a data service query");
-            return new DataServiceQueryable<T>(q.Execute, q.Includes.Concat(new[] { path }));
+            return new DataServiceQueryable<T>(q.Execute, q.Includes.Concat(new[] { path })) { Join = q.Join };
         }
     }
 }
@@ -262,7 +265,7 @@ namespace Microsoft.LightSwitch
     using System.Linq;
 
     /// <summary>The unsaved changes of a data service.</summary>
-    public class EntityChangeSet
+    public class EntityChangeSet : IEnumerable<IEntityObject>
     {
         public EntityChangeSet(IList<IEntityObject> changes) { All = new ReadOnlyCollection<IEntityObject>(changes); }
 
@@ -271,6 +274,10 @@ namespace Microsoft.LightSwitch
         public IEnumerable<IEntityObject> AddedEntities => All.Where(e => e.Details.EntityState == EntityState.Added);
         public IEnumerable<IEntityObject> ModifiedEntities => All.Where(e => e.Details.EntityState == EntityState.Modified);
         public IEnumerable<IEntityObject> DeletedEntities => All.Where(e => e.Details.EntityState == EntityState.Deleted);
+
+        public IEnumerator<IEntityObject> GetEnumerator() { return All.GetEnumerator(); }
+
+        System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
 
         public IEnumerable<IEntityObject> GetAddedEntities() { return AddedEntities; }
         public IEnumerable<IEntityObject> GetModifiedEntities() { return ModifiedEntities; }

@@ -68,7 +68,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         [ThreadStatic] internal static IEntityImplementation Value;
     }
 
-    public abstract class EntityDetails<TEntity, TDetails> : global::Microsoft.LightSwitch.Framework.Base.BusinessDetails<TEntity, TDetails>, IEntityDetails, IEntityImplementationHost, ITrackedDetails
+    public abstract class EntityDetails<TEntity, TDetails> : global::Microsoft.LightSwitch.Framework.Base.BusinessDetails<TEntity, TDetails>, IEntityDetails, IEntityImplementationHost, ITrackedDetails, IDetailsWithName
         where TEntity : global::Microsoft.LightSwitch.Framework.Base.EntityObject<TEntity, TDetails>
         where TDetails : EntityDetails<TEntity, TDetails>, new()
     {
@@ -111,6 +111,17 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         }
 
         void ITrackedDetails.SetState(EntityState state) { EntityState = state; }
+
+        public bool IsNewlyAdded => EntityState == EntityState.Added;
+
+        public string Name => typeof(TEntity).Name;
+
+        /// <summary>Loads the set of the related type, where the data service keeps entities elsewhere.</summary>
+        internal void LoadRelated<T>()
+        {
+            var set = EntitySet?.Details.DataService.Details.EntitySets.FirstOrDefault(x => x.EntityType == typeof(T));
+            if (set != null) set.DataService.Details.Implementation.LoadRelated(set);
+        }
 
         void ITrackedDetails.OnCreated() { Entry.Instance.Created(Entity); }
 
@@ -169,6 +180,24 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             return new EntityCollection<T>(entity, () => entry.GetReferencedEntities(entity.Details));
         }
 
+        /// <summary>The query of a navigation collection: with include paths it loads the related set with them first.</summary>
+        internal static IDataServiceQueryable<T> ReadCollection<T>(TEntity entity, EntityCollectionProperty<TEntity, TDetails, T>.Entry entry) where T : class, IEntityObject
+        {
+            return new DataServiceQueryable<T>(includes =>
+            {
+                var set = entity.Details.EntitySet?.Details.DataService.Details.EntitySets.FirstOrDefault(x => x.EntityType == typeof(T));
+                if (set != null && includes.Length > 0) set.DataService.Details.Implementation.ExecuteQuery(set.Name + "_All", new object[0], includes);
+                return GetValue(entity, entry).ToList();
+            })
+            {
+                Join = child =>
+                {
+                    var collection = entry.GetEntityCollection(entity.Details);
+                    collection.GetType().GetMethod("Add").Invoke(collection, new object[] { child.Details.Implementation });
+                },
+            };
+        }
+
         public static IDataServiceQueryable<T> GetQuery<T>(TEntity entity, EntityCollectionProperty<TEntity, TDetails, T>.Entry entry) where T : class, IEntityObject
         {
             return GetValue(entity, entry);
@@ -177,6 +206,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         public IEnumerable<T> GetReferencedEntities<T, TRelatedDetails>(EntityCollectionProperty<TEntity, TDetails, T>.Entry entry, ref EntityCollectionProperty<TEntity, TDetails, T>.Data data)
             where T : class, IEntityObject
         {
+            LoadRelated<T>();
             var related = entry.GetEntityCollection((TDetails)this);
             return related == null ? new List<T>() : related.Cast<IEntityImplementation>().Select(Wrap<T>).ToList();
         }
@@ -233,7 +263,13 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         public T GetImplementationValue<T, TRelatedDetails>(DetailsEntry entry, ref EntityReferenceProperty<TEntity, TDetails, T>.Data data, Func<TImplementation, IEntityImplementation> get)
             where T : class
         {
-            return Wrap<T>(get(ImplementationEntity));
+            var related = get(ImplementationEntity);
+            if (related == null)
+            {
+                LoadRelated<T>();
+                related = get(ImplementationEntity);
+            }
+            return Wrap<T>(related);
         }
 
         public void SetImplementationValue<T, TRelatedDetails>(DetailsEntry entry, ref EntityReferenceProperty<TEntity, TDetails, T>.Data data, Action<TImplementation, IEntityImplementation> set, T value)
@@ -320,8 +356,10 @@ namespace Microsoft.LightSwitch.Details.Framework
     }
 
     /// <summary>A navigation property to many related entities.</summary>
-    public class EntityCollectionProperty<TEntity, TDetails, T> : DetailsItem
+    public class EntityCollectionProperty<TEntity, TDetails, T> : DetailsItem, Microsoft.LightSwitch.Details.ILoadableProperty
     {
+        public object Loader { get; internal set; }
+
         public EntityCollectionProperty(string name) : base(name) { }
 
         public struct Data { internal object Value; }
@@ -338,7 +376,14 @@ namespace Microsoft.LightSwitch.Details.Framework
             internal Func<TDetails, IEnumerable<T>> GetReferencedEntities { get; }
             internal Func<TDetails, IEnumerable> GetEntityCollection { get; }
 
-            internal override object CreateItem(object details) { return new EntityCollectionProperty<TEntity, TDetails, T>(Name); }
+            internal override object CreateItem(object details) { return new EntityCollectionProperty<TEntity, TDetails, T>(Name) { Loader = CreateLoader(details) }; }
+
+            private object CreateLoader(object details)
+            {
+                var entity = (IEntityObject)((IEntityDetails)details).Entity;
+                var reader = typeof(EntityDetails<,>).MakeGenericType(typeof(TEntity), typeof(TDetails)).GetMethod("ReadCollection", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic);
+                return reader.MakeGenericMethod(typeof(T)).Invoke(null, new object[] { entity, this });
+            }
         }
     }
 
@@ -394,6 +439,8 @@ namespace Microsoft.LightSwitch.Framework.Base
         }
 
         IEntityDetails IEntityObject.Details => Details;
+
+        public void Delete() { Details.Delete(); }
 
         public event PropertyChangedEventHandler PropertyChanged;
 

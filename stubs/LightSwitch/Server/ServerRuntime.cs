@@ -308,6 +308,8 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             }
         }
 
+        public void LoadRelated(IEntitySet entitySet) { }
+
         public void SaveChanges(IEntityDetails[] changes)
         {
             Save(changes.Select(c => c.Entity).ToList(), changes.Select(c => c.EntityState).ToList(), () =>

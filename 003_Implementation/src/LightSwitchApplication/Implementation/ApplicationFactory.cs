@@ -32,7 +32,7 @@ namespace LightSwitchApplication.Implementation
         
         protected override Microsoft.LightSwitch.Client.IClientApplication CreateApplication(Microsoft.LightSwitch.Model.IApplicationDefinition applicationDefinition)
         {
-            return new global::LightSwitchApplication.Implementation.Application(applicationDefinition);
+            return new global::LightSwitchApplication.Application(applicationDefinition);
         }
     }
 }

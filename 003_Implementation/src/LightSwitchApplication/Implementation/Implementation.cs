@@ -8,12 +8,12 @@ namespace LightSwitchApplication.Implementation
     public sealed class Flight : global::System.ServiceModel.DomainServices.Client.Entity, global::LightSwitchApplication.Flight.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation
     {
         /// <summary>
-        /// Returns null until a host is attached and while the entity is newly added. Unsaved
+        /// Returns null while the entity is newly added. Unsaved
         /// entities all carry the default Id of 0, so they must not share an identity.
         /// </summary>
         public override object GetIdentity()
         {
-            if (this.__host == null || this.__host.IsNewlyAdded)
+            if ((this.__host != null) && this.__host.IsNewlyAdded)
             {
                 return null;
             }
@@ -236,12 +236,12 @@ namespace LightSwitchApplication.Implementation
     public sealed class Passenger : global::System.ServiceModel.DomainServices.Client.Entity, global::LightSwitchApplication.Passenger.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation
     {
         /// <summary>
-        /// Returns null until a host is attached and while the entity is newly added, so unsaved
+        /// Returns null while the entity is newly added, so unsaved
         /// passengers sharing Id 0 do not collide.
         /// </summary>
         public override object GetIdentity()
         {
-            if (this.__host == null || this.__host.IsNewlyAdded)
+            if ((this.__host != null) && this.__host.IsNewlyAdded)
             {
                 return null;
             }
@@ -587,12 +587,12 @@ namespace LightSwitchApplication.Implementation
     public sealed class Reservation : global::System.ServiceModel.DomainServices.Client.Entity, global::LightSwitchApplication.Reservation.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation
     {
         /// <summary>
-        /// Returns null until a host is attached and while the entity is newly added, so new
+        /// Returns null while the entity is newly added, so new
         /// reservations sharing Id 0 stay distinct.
         /// </summary>
         public override object GetIdentity()
         {
-            if (this.__host == null || this.__host.IsNewlyAdded)
+            if ((this.__host != null) && this.__host.IsNewlyAdded)
             {
                 return null;
             }
@@ -921,12 +921,12 @@ namespace LightSwitchApplication.Implementation
     public sealed class Aircraft : global::System.ServiceModel.DomainServices.Client.Entity, global::LightSwitchApplication.Aircraft.DetailsClass.IImplementation, global::Microsoft.LightSwitch.Internal.IEntityImplementation
     {
         /// <summary>
-        /// Returns null until a host is attached and while the entity is newly added, so unsaved
+        /// Returns null while the entity is newly added, so unsaved
         /// aircraft with Id 0 do not share identity.
         /// </summary>
         public override object GetIdentity()
         {
-            if (this.__host == null || this.__host.IsNewlyAdded)
+            if ((this.__host != null) && this.__host.IsNewlyAdded)
             {
                 return null;
             }

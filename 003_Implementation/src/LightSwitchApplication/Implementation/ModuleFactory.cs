@@ -33,7 +33,7 @@ namespace LightSwitchApplication.Implementation
         
         public override IModule GetModule(IModuleDefinition moduleDefinition)
         {
-            return LightSwitchApplication.Implementation.Application.Current;
+            return global::LightSwitchApplication.Application.Current;
         }
     }
 }
