@@ -11,6 +11,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
     using Microsoft.LightSwitch.Client;
     using Microsoft.LightSwitch.Details.Client;
     using Microsoft.LightSwitch.Details.Framework.Base;
+    using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Framework.Client;
     using Microsoft.LightSwitch.Threading;
 
@@ -169,6 +170,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
     {
         Dictionary<DetailsEntry, object> Values { get; }
         IScreenObject ScreenObject { get; }
+        IEnumerable<IDataService> DataServices { get; }
         void Changed(string name);
     }
 
@@ -233,6 +235,9 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             ((IScreenProperty)entry).Set(screen.Details, value);
         }
 
+        /// <summary>The data services of the screen's data workspace.</summary>
+        public IEnumerable<IDataService> DataServices => DataWorkspace.GetType().GetProperties().Select(p => p.GetValue(DataWorkspace)).OfType<IDataService>();
+
         public IEnumerable<string> PropertyNames => ScreenProperties.Select(p => p.Name);
 
         public object GetPropertyValue(string name) { return ScreenProperties.Single(p => p.Name == name).Get(this); }
@@ -245,7 +250,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             try
             {
                 if (!Hooks.Saving(Screen))
-                    foreach (var service in DataWorkspace.GetType().GetProperties().Select(p => p.GetValue(DataWorkspace)).OfType<IDataService>()) service.SaveChanges();
+                    foreach (var service in DataServices) service.SaveChanges();
                 Hooks.Saved(Screen);
             }
             catch (Exception ex)
@@ -307,9 +312,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
         internal static object[] Arguments(IScreenDetails details, string screen, string query)
         {
             var definition = ((IClientApplication)ApplicationProvider.Current).Definition;
-            var names = new[] { "Id", "FlightId" };
-            return names.Select(n => definition.GetParameterBinding(screen.Substring(screen.IndexOf(':') + 1), query, n)).Where(b => b != null)
-                .Select(details.GetPropertyValue).ToArray();
+            return definition.GetParameterBindings(screen.Substring(screen.IndexOf(':') + 1), query).Select(details.GetPropertyValue).ToArray();
         }
     }
 
@@ -344,11 +347,10 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
                         () => { d.Changed(Name); selectionChanged((TScreen)d.ScreenObject); },
                         ok => onLoaded((TScreen)d.ScreenObject, ok))
                     {
-                        AddNewTo = t =>
+                        AddNewTo = () =>
                         {
-                            var service = d.DataWorkspace.GetType().GetProperties().Select(p => p.GetValue(d.DataWorkspace)).OfType<IDataService>().First();
-                            var set = service.Details.EntitySets.First(s => s.EntityType == t);
-                            return (T)set.GetType().GetMethod("AddNew").Invoke(set, null);
+                            var service = d.DataServices.First();
+                            return ((EntitySet<T>)service.Details.SetOf(typeof(T))).AddNew();
                         },
                     };
                 }

@@ -103,11 +103,8 @@ namespace Microsoft.LightSwitch.Framework.Client
     using Microsoft.LightSwitch.Details.Framework.Client;
     using Microsoft.LightSwitch.Model;
 
-    public class ScreenValidationResultsBuilder
-    {
-        public List<string> Errors { get; } = new List<string>();
-        public void AddScreenError(string message) { Errors.Add(message); }
-    }
+    /// <summary>Collects the validation results of a screen; the screens' Validate hooks add none.</summary>
+    public class ScreenValidationResultsBuilder { }
 
     public abstract class ClientApplication<TApplication, TDetails> : IClientApplication
         where TDetails : ClientApplicationDetails<TApplication, TDetails>, new()
@@ -226,7 +223,7 @@ namespace Microsoft.LightSwitch.Framework.Client
         /// <summary>Adds a new entity; in a navigation collection it joins the collection's parent.</summary>
         public T AddNew()
         {
-            var entity = AddNewTo(typeof(T));
+            var entity = AddNewTo();
             (Query as DataServiceQueryable<T>)?.Join?.Invoke(entity);
             Items.Add(entity);
             CollectionChanged?.Invoke(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, entity));
@@ -234,7 +231,7 @@ namespace Microsoft.LightSwitch.Framework.Client
             return entity;
         }
 
-        internal Func<Type, T> AddNewTo { get; set; }
+        internal Func<T> AddNewTo { get; set; }
 
         public void DeleteSelected()
         {

@@ -150,27 +150,20 @@ namespace System.ServiceModel.DomainServices.Client
         }
     }
 
-    public class QueryResult<T>
-    {
-        public IEnumerable<T> RootResults { get; set; }
-    }
+    /// <summary>Named by the service contract's signatures only; the in-process transport does not use it.</summary>
+    public class QueryResult<T> { }
 
-    public class DomainServiceFault
-    {
-        public string ErrorMessage { get; set; }
-    }
+    /// <summary>Named by the service contract's fault contracts only.</summary>
+    public class DomainServiceFault { }
 
-    public class ChangeSetEntry
-    {
-        public int Id { get; set; }
-        public object Entity { get; set; }
-    }
+    /// <summary>Named by the service contract's signatures only.</summary>
+    public class ChangeSetEntry { }
 }
 
 namespace System.ServiceModel.DomainServices
 {
-    /// <summary>Names the kind of a change set entry.</summary>
-    public enum DomainOperation { None, Query, Insert, Update, Delete, Invoke }
+    /// <summary>Stands for the shared RIA namespace, which 003 imports; nothing of it is called.</summary>
+    internal static class DomainServices { }
 }
 
 namespace System.ServiceModel.Web

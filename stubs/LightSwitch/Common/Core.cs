@@ -67,15 +67,8 @@ namespace Microsoft.LightSwitch
 
     public interface IDataServiceQueryable<T> : IDataServiceQueryable, IEnumerable<T> { }
 
-    /// <summary>Collects the validation results of an entity.</summary>
-    public class EntityValidationResultsBuilder
-    {
-        public List<string> Errors { get; } = new List<string>();
-
-        public void AddEntityError(string message) { Errors.Add(message); }
-
-        public void AddPropertyError(string message) { Errors.Add(message); }
-    }
+    /// <summary>Collects the validation results of an entity; the entities' Validate hooks add none.</summary>
+    public class EntityValidationResultsBuilder { }
 
     /// <summary>Holds the running application and the exports it was composed with.</summary>
     public static class ApplicationProvider
@@ -94,9 +87,13 @@ namespace Microsoft.LightSwitch
             return GetExports<ITypeMappingProvider>().Select(p => p.GetImplementationType(definitionType)).FirstOrDefault(t => t != null);
         }
 
-        /// <summary>Runs the static constructors of a type and its nested types, so their entries exist.</summary>
+        private static readonly HashSet<Type> touched = new HashSet<Type>();
+
+        /// <summary>Runs the static constructors of a type and its nested types once, so their entries exist.</summary>
         internal static void Touch(Type type)
         {
+            lock (touched)
+                if (!touched.Add(type)) return;
             RuntimeHelpers.RunClassConstructor(type.TypeHandle);
             foreach (var nested in type.GetNestedTypes(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic))
                 if (!nested.IsGenericTypeDefinition && !nested.IsInterface) Touch(nested);
@@ -209,8 +206,8 @@ namespace Microsoft.LightSwitch.Model
         string Name { get; }
         IEnumerable<IModuleDefinition> Modules { get; }
         IEnumerable<string> Permissions { get; }
-        /// <summary>The model item the named screen query parameter is bound to, or null.</summary>
-        string GetParameterBinding(string screen, string query, string parameter);
+        /// <summary>The model items a screen query's parameters are bound to, in the parameters' order.</summary>
+        IEnumerable<string> GetParameterBindings(string screen, string query);
     }
 
     /// <summary>The application definition read from the model fragments (ApplicationDefinition.lsml).</summary>
@@ -234,12 +231,11 @@ namespace Microsoft.LightSwitch.Model
 
         public IEnumerable<string> Permissions => All("Permission").Select(p => (string)p.Attribute("Name"));
 
-        public string GetParameterBinding(string screen, string query, string parameter)
+        public IEnumerable<string> GetParameterBindings(string screen, string query)
         {
             return All("Screen").Where(s => (string)s.Attribute("Name") == screen)
                 .SelectMany(s => s.Elements()).Where(q => q.Name.LocalName == "Query" && (string)q.Attribute("Name") == query)
-                .SelectMany(q => q.Elements()).Where(p => (string)p.Attribute("Name") == parameter)
-                .Select(p => (string)p.Attribute("Binding")).FirstOrDefault();
+                .SelectMany(q => q.Elements()).Select(p => (string)p.Attribute("Binding")).ToList();
         }
 
         private class Module : IModuleDefinition

@@ -84,8 +84,7 @@ namespace Microsoft.LightSwitch.Framework
         public IEntityObject Wrap(IEntityImplementation implementation)
         {
             if (implementation.Host is IEntityDetails host) return host.Entity;
-            Microsoft.LightSwitch.Details.Framework.Base.PendingImplementationAccess.Set(implementation);
-            return (T)Activator.CreateInstance(typeof(T), this);
+            return (T)PendingImplementation.Create(typeof(T), this, implementation);
         }
 
         public IEnumerator<T> GetEnumerator()
@@ -101,13 +100,10 @@ namespace Microsoft.LightSwitch.Framework
     {
         private readonly Func<IEnumerable<T>> load;
 
-        public EntityCollection(IEntityObject owner, Func<IEnumerable<T>> load)
+        public EntityCollection(Func<IEnumerable<T>> load)
         {
-            Owner = owner;
             this.load = load;
         }
-
-        public IEntityObject Owner { get; }
 
         public Type ElementType => typeof(T);
 
@@ -121,10 +117,16 @@ namespace Microsoft.LightSwitch.Framework
 
     internal static class DataServiceExtensions
     {
+        /// <summary>The data service's set of an entity type, or null.</summary>
+        internal static IEntitySet SetOf(this IDataServiceDetails details, Type entityType)
+        {
+            return details.EntitySets.FirstOrDefault(s => s.EntityType == entityType);
+        }
+
         /// <summary>Runs a query of the data service and gives back the entities of its sets.</summary>
         internal static IEnumerable<T> Query<T>(this IDataService dataService, string name, object[] args, string[] includes) where T : class
         {
-            var set = dataService.Details.EntitySets.First(s => s.EntityType == typeof(T));
+            var set = dataService.Details.SetOf(typeof(T));
             return dataService.Details.Implementation.ExecuteQuery(name, args, includes).Cast<IEntityImplementation>()
                 .Select(i => (T)set.Wrap(i)).Where(e => ((IEntityObject)e).Details.EntityState != EntityState.Deleted).ToList();
         }
@@ -138,11 +140,6 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
     using System.Linq;
     using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Internal;
-
-    internal static class PendingImplementationAccess
-    {
-        internal static void Set(IEntityImplementation implementation) { PendingImplementation.Value = implementation; }
-    }
 
     public abstract class DataServiceDetails<TDataService, TDetails> : IDataServiceDetails
         where TDataService : global::Microsoft.LightSwitch.Framework.Base.DataService<TDataService, TDetails>
@@ -271,17 +268,9 @@ namespace Microsoft.LightSwitch
 
         public ReadOnlyCollection<IEntityObject> All { get; }
 
-        public IEnumerable<IEntityObject> AddedEntities => All.Where(e => e.Details.EntityState == EntityState.Added);
-        public IEnumerable<IEntityObject> ModifiedEntities => All.Where(e => e.Details.EntityState == EntityState.Modified);
-        public IEnumerable<IEntityObject> DeletedEntities => All.Where(e => e.Details.EntityState == EntityState.Deleted);
-
         public IEnumerator<IEntityObject> GetEnumerator() { return All.GetEnumerator(); }
 
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() { return GetEnumerator(); }
-
-        public IEnumerable<IEntityObject> GetAddedEntities() { return AddedEntities; }
-        public IEnumerable<IEntityObject> GetModifiedEntities() { return ModifiedEntities; }
-        public IEnumerable<IEntityObject> GetDeletedEntities() { return DeletedEntities; }
     }
 }
 

@@ -66,6 +66,14 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
     internal static class PendingImplementation
     {
         [ThreadStatic] internal static IEntityImplementation Value;
+
+        /// <summary>Creates the entity (of the given set, or none) that stands for an implementation entity.</summary>
+        internal static object Create(Type entityType, object entitySet, IEntityImplementation implementation)
+        {
+            Value = implementation;
+            try { return Activator.CreateInstance(entityType, entitySet); }
+            finally { Value = null; }
+        }
     }
 
     public abstract class EntityDetails<TEntity, TDetails> : global::Microsoft.LightSwitch.Framework.Base.BusinessDetails<TEntity, TDetails>, IEntityDetails, IEntityImplementationHost, ITrackedDetails, IDetailsWithName
@@ -101,25 +109,22 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             implementation.Initialize(details);
         }
 
-        /// <summary>Creates the entity that stands for an implementation entity in an entity set.</summary>
-        internal static TEntity Create(EntitySet<TEntity> entitySet, IEntityImplementation implementation)
-        {
-            ApplicationProvider.Touch(typeof(TDetails));
-            PendingImplementation.Value = implementation;
-            try { return Entry.Instance.CreateNew(entitySet); }
-            finally { PendingImplementation.Value = null; }
-        }
-
         void ITrackedDetails.SetState(EntityState state) { EntityState = state; }
 
         public bool IsNewlyAdded => EntityState == EntityState.Added;
 
         public string Name => typeof(TEntity).Name;
 
+        /// <summary>The set of a related type in this entity's data service; none while the entity is in no set.</summary>
+        private IEntitySet RelatedSet<T>()
+        {
+            return EntitySet?.Details.DataService.Details.SetOf(typeof(T));
+        }
+
         /// <summary>Loads the set of the related type, where the data service keeps entities elsewhere.</summary>
         internal void LoadRelated<T>()
         {
-            var set = EntitySet?.Details.DataService.Details.EntitySets.FirstOrDefault(x => x.EntityType == typeof(T));
+            var set = RelatedSet<T>();
             if (set != null) set.DataService.Details.Implementation.LoadRelated(set);
         }
 
@@ -146,24 +151,14 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             }
         }
 
-        public static T GetValue<T>(TEntity entity, EntityStorageProperty<TEntity, TDetails, T>.Entry entry)
+        /// <summary>Reads a stored or reference property from the implementation entity.</summary>
+        public static T GetValue<T>(TEntity entity, Framework.EntityValueEntry<TEntity, TDetails, T> entry)
         {
             return entry.GetImplementationValue(entity.Details);
         }
 
-        public static void SetValue<T>(TEntity entity, EntityStorageProperty<TEntity, TDetails, T>.Entry entry, T value)
-        {
-            entry.SetImplementationValue(entity.Details, value);
-            entity.Details.MarkModified();
-            entry.OnValueChanged(entity);
-        }
-
-        public static T GetValue<T>(TEntity entity, EntityReferenceProperty<TEntity, TDetails, T>.Entry entry) where T : class
-        {
-            return entry.GetImplementationValue(entity.Details);
-        }
-
-        public static void SetValue<T>(TEntity entity, EntityReferenceProperty<TEntity, TDetails, T>.Entry entry, T value) where T : class
+        /// <summary>Writes a stored or reference property to the implementation entity; the entity is then modified.</summary>
+        public static void SetValue<T>(TEntity entity, Framework.EntityValueEntry<TEntity, TDetails, T> entry, T value)
         {
             entry.SetImplementationValue(entity.Details, value);
             entity.Details.MarkModified();
@@ -177,7 +172,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
 
         public static EntityCollection<T> GetValue<T>(TEntity entity, EntityCollectionProperty<TEntity, TDetails, T>.Entry entry) where T : class, IEntityObject
         {
-            return new EntityCollection<T>(entity, () => entry.GetReferencedEntities(entity.Details));
+            return new EntityCollection<T>(() => entry.GetReferencedEntities(entity.Details));
         }
 
         /// <summary>The query of a navigation collection: with include paths it loads the related set with them first.</summary>
@@ -185,7 +180,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         {
             return new DataServiceQueryable<T>(includes =>
             {
-                var set = entity.Details.EntitySet?.Details.DataService.Details.EntitySets.FirstOrDefault(x => x.EntityType == typeof(T));
+                var set = entity.Details.RelatedSet<T>();
                 if (set != null && includes.Length > 0) set.DataService.Details.Implementation.ExecuteQuery(set.Name + "_All", new object[0], includes);
                 return GetValue(entity, entry).ToList();
             })
@@ -216,11 +211,8 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
         {
             if (implementation == null) return null;
             if (implementation.Host is IEntityDetails host) return (T)host.Entity;
-            var set = EntitySet?.Details.DataService.Details.EntitySets.FirstOrDefault(s => s.EntityType == typeof(T));
-            if (set != null) return (T)set.Wrap(implementation);
-            PendingImplementation.Value = implementation;
-            try { return (T)Activator.CreateInstance(typeof(T), new object[] { null }); }
-            finally { PendingImplementation.Value = null; }
+            var set = RelatedSet<T>();
+            return (T)(set != null ? set.Wrap(implementation) : PendingImplementation.Create(typeof(T), null, implementation));
         }
 
         public sealed class Entry : DetailsEntry
@@ -230,15 +222,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Base
             public Entry(Func<EntitySet<TEntity>, TEntity> createNew, Action<TEntity> created, Func<TEntity, bool> allowSaveWithErrors)
                 : base(typeof(TDetails), typeof(TEntity).Name)
             {
-                CreateNew = createNew;
                 Created = created;
-                AllowSaveWithErrors = allowSaveWithErrors;
                 Instance = this;
             }
 
-            internal Func<EntitySet<TEntity>, TEntity> CreateNew { get; }
             internal Action<TEntity> Created { get; }
-            internal Func<TEntity, bool> AllowSaveWithErrors { get; }
         }
     }
 
@@ -299,6 +287,22 @@ namespace Microsoft.LightSwitch.Details.Framework
 
     public class EntityMethodSet<TEntity, TDetails> : DetailsItemSet { }
 
+    /// <summary>The entry of a property kept in the implementation entity (stored or reference).</summary>
+    public abstract class EntityValueEntry<TEntity, TDetails, T> : DetailsEntry
+    {
+        protected EntityValueEntry(string name, Func<TDetails, T> getImplementationValue, Action<TDetails, T> setImplementationValue, Action<TEntity> onValueChanged)
+            : base(typeof(TDetails), name)
+        {
+            GetImplementationValue = getImplementationValue;
+            SetImplementationValue = setImplementationValue;
+            OnValueChanged = onValueChanged;
+        }
+
+        internal Func<TDetails, T> GetImplementationValue { get; }
+        internal Action<TDetails, T> SetImplementationValue { get; }
+        internal Action<TEntity> OnValueChanged { get; }
+    }
+
     /// <summary>A stored property of an entity.</summary>
     public class EntityStorageProperty<TEntity, TDetails, T> : DetailsItem
     {
@@ -306,22 +310,13 @@ namespace Microsoft.LightSwitch.Details.Framework
 
         public struct Data { internal object Value; }
 
-        public sealed class Entry : DetailsEntry
+        public sealed class Entry : EntityValueEntry<TEntity, TDetails, T>
         {
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate,
                 Func<TDetails, T> getImplementationValue, Action<TDetails, T> setImplementationValue, Action<TEntity> onValueChanged)
-                : base(typeof(TDetails), name)
+                : base(name, getImplementationValue, setImplementationValue, onValueChanged)
             {
-                Validate = validate;
-                GetImplementationValue = getImplementationValue;
-                SetImplementationValue = setImplementationValue;
-                OnValueChanged = onValueChanged;
             }
-
-            internal Action<TEntity, EntityValidationResultsBuilder> Validate { get; }
-            internal Func<TDetails, T> GetImplementationValue { get; }
-            internal Action<TDetails, T> SetImplementationValue { get; }
-            internal Action<TEntity> OnValueChanged { get; }
 
             internal override object CreateItem(object details) { return new EntityStorageProperty<TEntity, TDetails, T>(Name); }
         }
@@ -334,22 +329,13 @@ namespace Microsoft.LightSwitch.Details.Framework
 
         public struct Data { internal object Value; }
 
-        public sealed class Entry : DetailsEntry
+        public sealed class Entry : EntityValueEntry<TEntity, TDetails, T>
         {
             public Entry(string name, DetailsStub<TDetails, Data> stub, Func<TEntity, bool> computeIsReadOnly, Action<TEntity, EntityValidationResultsBuilder> validate,
                 Func<TDetails, T> getImplementationValue, Action<TDetails, T> setImplementationValue, Action<TDetails> refresh, Action<TEntity> onValueChanged)
-                : base(typeof(TDetails), name)
+                : base(name, getImplementationValue, setImplementationValue, onValueChanged)
             {
-                Validate = validate;
-                GetImplementationValue = getImplementationValue;
-                SetImplementationValue = setImplementationValue;
-                OnValueChanged = onValueChanged;
             }
-
-            internal Action<TEntity, EntityValidationResultsBuilder> Validate { get; }
-            internal Func<TDetails, T> GetImplementationValue { get; }
-            internal Action<TDetails, T> SetImplementationValue { get; }
-            internal Action<TEntity> OnValueChanged { get; }
 
             internal override object CreateItem(object details) { return new EntityReferenceProperty<TEntity, TDetails, T>(Name); }
         }

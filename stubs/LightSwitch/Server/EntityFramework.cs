@@ -194,18 +194,24 @@ namespace System.Data.Objects.DataClasses
             this.relationshipName = relationshipName;
         }
 
-        private bool Points(T item)
+        /// <summary>The item's reference back to the principal end (its Value property on its EntityReference).</summary>
+        private (object Reference, PropertyInfo Value) BackReference(T item)
         {
             var reference = typeof(RelationshipManager).GetMethod(nameof(RelationshipManager.GetRelatedReference)).MakeGenericMethod(owner.GetType())
                 .Invoke(((IEntityWithRelationships)item).RelationshipManager, new object[] { relationshipName, association.PrincipalRole });
-            return reference.GetType().GetProperty("Value").GetValue(reference) == owner;
+            return (reference, reference.GetType().GetProperty("Value"));
+        }
+
+        private bool Points(T item)
+        {
+            var back = BackReference(item);
+            return back.Value.GetValue(back.Reference) == owner;
         }
 
         public void Add(T item)
         {
-            var reference = typeof(RelationshipManager).GetMethod(nameof(RelationshipManager.GetRelatedReference)).MakeGenericMethod(owner.GetType())
-                .Invoke(((IEntityWithRelationships)item).RelationshipManager, new object[] { relationshipName, association.PrincipalRole });
-            reference.GetType().GetProperty("Value").SetValue(reference, owner);
+            var back = BackReference(item);
+            back.Value.SetValue(back.Reference, owner);
             if (!added.Contains(item)) added.Add(item);
         }
 

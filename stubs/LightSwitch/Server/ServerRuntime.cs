@@ -188,6 +188,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
     using Microsoft.LightSwitch.Details;
     using Microsoft.LightSwitch.Details.Framework.Base;
     using Microsoft.LightSwitch.Details.Framework.Server;
+    using Microsoft.LightSwitch.Framework;
     using Microsoft.LightSwitch.Internal;
     using Microsoft.LightSwitch.Model;
     using Microsoft.LightSwitch.Server;
@@ -241,9 +242,10 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             return ObjectContext.CreateQuery<T>(queryString);
         }
 
-        private T Entry<T>(string name) where T : class
+        /// <summary>The data service's entry of a kind with this name, or null.</summary>
+        internal T Entry<T>(string name) where T : class
         {
-            return DetailsEntry.For<DetailsEntry>(DataService.GetType()).OfType<T>().FirstOrDefault(e => ((DetailsEntry)(object)e).Name == name);
+            return DetailsEntry.For<T>(DataService.GetType()).FirstOrDefault(e => ((DetailsEntry)(object)e).Name == name);
         }
 
         /// <summary>Runs a query: CanExecute, Executing, the query method, PreprocessQuery, Executed.</summary>
@@ -260,7 +262,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
                 catch (System.Reflection.TargetInvocationException ex) { throw ex.InnerException; }
                 if (entry != null)
                 {
-                    var set = DataService.Details.EntitySets.First(s => s.EntityType == entry.ElementType);
+                    var set = DataService.Details.SetOf(entry.ElementType);
                     var query = result.Cast<IEntityImplementation>().Select(set.Wrap).ToList();
                     result = entry.Preprocess(DataService, args, query).Select(e => e.Details.Implementation).ToList();
                 }
@@ -283,7 +285,7 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
             save?.Executing(DataService, args);
             try
             {
-                var sets = entities.Select(e => DetailsEntry.For<DetailsEntry>(DataService.GetType()).OfType<IEntitySetHooks>().First(s => s.ElementType == e.GetType())).ToList();
+                var sets = entities.Select(e => DetailsEntry.For<IEntitySetHooks>(DataService.GetType()).First(s => s.ElementType == e.GetType())).ToList();
                 for (int i = 0; i < entities.Count; i++)
                 {
                     if (!sets[i].Can(DataService, operations[i]))
@@ -356,14 +358,14 @@ namespace Microsoft.LightSwitch.ServerGenerated.Implementation
         /// <summary>Flags of what the entity set allows: 1 read, 2 insert, 4 update, 8 delete.</summary>
         protected int GetEntitySetCanInformation(string entitySetName)
         {
-            var set = DetailsEntry.For<DetailsEntry>(DataService.GetType()).OfType<IEntitySetHooks>().First(s => ((DetailsEntry)s).Name == entitySetName);
+            var set = Implementation.Entry<IEntitySetHooks>(entitySetName);
             return (set.Can(DataService, EntityState.Unchanged) ? 1 : 0) | (set.Can(DataService, EntityState.Added) ? 2 : 0)
                 | (set.Can(DataService, EntityState.Modified) ? 4 : 0) | (set.Can(DataService, EntityState.Deleted) ? 8 : 0);
         }
 
         protected bool CanExecuteOperation(string operationName)
         {
-            var operation = DetailsEntry.For<DetailsEntry>(DataService.GetType()).OfType<IOperationEntry>().FirstOrDefault(o => ((DetailsEntry)o).Name == operationName);
+            var operation = Implementation.Entry<IOperationEntry>(operationName);
             return operation == null || operation.CanExecute(DataService);
         }
     }
