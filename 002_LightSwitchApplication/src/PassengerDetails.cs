@@ -679,7 +679,8 @@ namespace LightSwitchApplication
 
                 private static global::Microsoft.LightSwitch.IDataServiceQueryable _Passenger_CreateQuery(PassengerDetails.DetailsClass d, object[] args)
                 {
-                    return null;
+                    // The first query argument is the passenger id, bound to PassengerId.
+                    return global::Microsoft.LightSwitch.DataServiceQueryable.Where<global::LightSwitchApplication.Passenger>(d.Screen.DataWorkspace.ApplicationData.Passengers, p => p.Id == (int)args[0]);
                 }
 
                 private static void _Passenger_OnValueChanged(PassengerDetails s)

@@ -172,6 +172,8 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
         IScreenObject ScreenObject { get; }
         IEnumerable<IDataService> DataServices { get; }
         void Changed(string name);
+        void Read(string name);
+        IDataServiceQueryable CreateQuery(string name, Func<object[], IDataServiceQueryable> create);
     }
 
     internal interface IScreenProperty
@@ -209,10 +211,31 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
 
         void IScreenOpening.Opened() { Hooks.Created(Screen); }
 
-        /// <summary>A screen value changed: the other collections and references load again when next read.</summary>
+        private readonly Stack<string> readers = new Stack<string>();
+        private readonly HashSet<Tuple<string, string>> reads = new HashSet<Tuple<string, string>>();
+
+        /// <summary>Notes that the query being created reads a screen value.</summary>
+        public void Read(string name)
+        {
+            if (readers.Count > 0) reads.Add(Tuple.Create(readers.Peek(), name));
+        }
+
+        /// <summary>Creates a property's query with its model-bound arguments, noting the screen values it reads.</summary>
+        public IDataServiceQueryable CreateQuery(string name, Func<object[], IDataServiceQueryable> create)
+        {
+            readers.Push(name);
+            try { return create(ScreenQuery.Arguments(this, ScreenObject.Name, name)); }
+            finally { readers.Pop(); }
+        }
+
+        /// <summary>A screen value changed: the collections and references whose query read it load again when next read.</summary>
         public void Changed(string name)
         {
-            foreach (var property in ScreenProperties.Where(p => p.Name != name)) property.Invalidate(this);
+            foreach (var property in ScreenProperties.Where(p => reads.Contains(Tuple.Create(p.Name, name))).ToList())
+            {
+                property.Invalidate(this);
+                Changed(property.Name);
+            }
         }
 
         public static VisualCollection<T> GetValue<T>(TScreen screen, ScreenCollectionProperty<TScreen, TDetails, T>.Entry entry) where T : class, IEntityObject
@@ -340,10 +363,11 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             public object Get(object details)
             {
                 var d = (IScreenState)details;
+                d.Read(Name);
                 if (!d.Values.TryGetValue(this, out var value))
                 {
                     d.Values[this] = value = new VisualCollection<T>(
-                        () => createQuery((TDetails)details, ScreenQuery.Arguments(d, d.ScreenObject.Name, Name)),
+                        () => d.CreateQuery(Name, args => createQuery((TDetails)details, args)),
                         () => { d.Changed(Name); selectionChanged((TScreen)d.ScreenObject); },
                         ok => onLoaded((TScreen)d.ScreenObject, ok))
                     {
@@ -389,9 +413,10 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             public object Get(object details)
             {
                 var d = (IScreenState)details;
+                d.Read(Name);
                 if (!d.Values.TryGetValue(this, out var value) || value == null)
                 {
-                    var query = createQuery((TDetails)details, ScreenQuery.Arguments(d, d.ScreenObject.Name, Name));
+                    var query = d.CreateQuery(Name, args => createQuery((TDetails)details, args));
                     var loaded = new Loaded { Value = query?.Cast<T>().SingleOrDefault() };
                     d.Values[this] = value = loaded;
                     onLoaded((TScreen)d.ScreenObject, true);
@@ -424,6 +449,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
 
             public object Get(object details)
             {
+                ((IScreenState)details).Read(Name);
                 ((IScreenState)details).Values.TryGetValue(this, out var value);
                 return value;
             }

@@ -159,9 +159,11 @@ namespace Microsoft.LightSwitch.Framework.Client
 
         public Presentation.IContentItemProxy FindControl(string name) { return new Presentation.ContentItemProxy(); }
 
+        /// <summary>Titles the screen with the entity's summary: its first string property, the default summary property.</summary>
         public void SetDisplayNameFromEntity(object entity)
         {
-            if (entity != null) DisplayName = entity.ToString();
+            var summary = entity?.GetType().GetProperties().FirstOrDefault(p => p.PropertyType == typeof(string));
+            if (summary != null) DisplayName = (string)summary.GetValue(entity);
         }
 
         public void Close(bool promptUserToSave) { Details.Close(); }

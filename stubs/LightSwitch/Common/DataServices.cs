@@ -39,6 +39,12 @@ namespace Microsoft.LightSwitch
             var q = query as DataServiceQueryable<T> ?? throw new NotSupportedException("Include needs a data service query");
             return new DataServiceQueryable<T>(q.Execute, q.Includes.Concat(new[] { path })) { Join = q.Join };
         }
+
+        /// <summary>The entities of a query that match a filter.</summary>
+        public static IDataServiceQueryable<T> Where<T>(IDataServiceQueryable<T> query, Func<T, bool> predicate)
+        {
+            return new DataServiceQueryable<T>(includes => Enumerable.Where(query, predicate));
+        }
     }
 }
 
