@@ -225,11 +225,11 @@ namespace Microsoft.LightSwitch.Framework.Client
         /// <summary>Adds a new entity; in a navigation collection it joins the collection's parent.</summary>
         public T AddNew()
         {
+            var list = Items;
             var entity = AddNewTo();
             (Query as DataServiceQueryable<T>)?.Join?.Invoke(entity);
-            Items.Add(entity);
+            list.Add(entity);
             CollectionChanged?.Invoke(this, new NotifyCollectionChangedEventArgs(NotifyCollectionChangedAction.Add, entity));
-            SelectedItem = entity;
             return entity;
         }
 
