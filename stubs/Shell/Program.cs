@@ -93,7 +93,8 @@ save | close | quit";
                 case "screen": active = app.ActiveScreens[int.Parse(rest[0])]; return Properties();
                 case "props": return Properties();
                 case "list":
-                    return string.Join(Environment.NewLine, Items(rest[0]).Select((e, i) => (e == Selected(rest[0]) ? "*" : " ") + "[" + i + "] " + Fields(e)));
+                    var selected = ((dynamic)Screen.Details.GetPropertyValue(rest[0])).SelectedItem;
+                    return string.Join(Environment.NewLine, Items(rest[0]).Select((e, i) => (e == selected ? "*" : " ") + "[" + i + "] " + Fields(e)));
                 case "select":
                     var value = Screen.Details.GetPropertyValue(rest[0]);
                     if (rest.Length > 1) Screen.Details.SetPropertyValue(rest[0], value = Items(rest[0]).ElementAt(int.Parse(rest[1])));
@@ -123,8 +124,6 @@ save | close | quit";
         }
 
         private static IEntityObject[] Items(string collection) { return ((IEnumerable)Screen.Details.GetPropertyValue(collection)).Cast<IEntityObject>().ToArray(); }
-
-        private static object Selected(string collection) { return ((dynamic)Screen.Details.GetPropertyValue(collection)).SelectedItem; }
 
         private static string Properties()
         {
@@ -169,8 +168,7 @@ save | close | quit";
         {
             type = Nullable.GetUnderlyingType(type) ?? type;
             if (!typeof(IEntityObject).IsAssignableFrom(type)) return Convert.ChangeType(text, type, CultureInfo.InvariantCulture);
-            var workspace = Screen.Details.DataWorkspace;
-            var service = workspace.GetType().GetProperties().Select(p => p.GetValue(workspace)).OfType<IDataService>().First();
+            IDataService service = Enumerable.First(((dynamic)Screen.Details).DataServices);
             var find = service.GetType().GetMethods().Single(m => m.ReturnType == type && m.Name.EndsWith("_SingleOrDefault"));
             return find.Invoke(service, new object[] { int.Parse(text) }) ?? throw new InvalidOperationException("no " + type.Name + " " + text);
         }

@@ -414,7 +414,7 @@ namespace Microsoft.LightSwitch.Details.Framework.Client
             {
                 var d = (IScreenState)details;
                 d.Read(Name);
-                if (!d.Values.TryGetValue(this, out var value) || value == null)
+                if (!d.Values.TryGetValue(this, out var value))
                 {
                     var query = d.CreateQuery(Name, args => createQuery((TDetails)details, args));
                     var loaded = new Loaded { Value = query?.Cast<T>().SingleOrDefault() };
