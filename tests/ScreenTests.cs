@@ -58,6 +58,42 @@ namespace Tests
         }
 
         [Fact]
+        public void FlightsScreen_changes_a_saved_legs_aircraft()
+        {
+            var booking = SavedBooking("SCR7");
+            var other = SavedBooking("SCR7b").Flight.FlightLegs.First().Aircraft;
+            Application.Current.ShowFlightsScreen();
+            var screen = Opened<FlightsScreen>();
+            screen.Flights.SelectedItem = screen.Flights.Single(f => f.Id == booking.Flight.Id);
+            var leg = screen.Legs.First();
+            var old = leg.Aircraft;
+            leg.Aircraft = ((DataWorkspace)screen.Details.DataWorkspace).ApplicationData.Aircrafts_Single(other.Id);
+            screen.Details.Save();
+
+            var read = new DataWorkspace().ApplicationData;
+            Assert.Equal("SCR7b", read.FlightLegs_Single(leg.Id).Aircraft.Name);
+            Assert.DoesNotContain(read.Aircrafts_Single(old.Id).FlightLeg, l => l.Id == leg.Id);
+        }
+
+        [Fact]
+        public void AircraftScreen_refuses_a_save_without_a_name_until_it_is_given()
+        {
+            Application.Current.ShowAircraftScreen();
+            var screen = Opened<AircraftScreen>();
+            var added = screen.Aircrafts.AddNew();
+            added.RowCount = 3;
+            added.SeatsInRow = 4;
+            added.AislePos1 = 2;
+            var count = new DataWorkspace().ApplicationData.Aircrafts.Count();
+            Assert.Throws<System.Data.ConstraintException>(() => screen.Details.Save());
+            Assert.Equal(count, new DataWorkspace().ApplicationData.Aircrafts.Count());
+
+            added.Name = "SCR8";
+            screen.Details.Save();
+            Assert.Equal("SCR8", new DataWorkspace().ApplicationData.Aircrafts_Single(added.Id).Name);
+        }
+
+        [Fact]
         public void SearchPassengers_lists_full_names()
         {
             SavedBooking("SCR3");

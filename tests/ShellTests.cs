@@ -1,3 +1,6 @@
+extern alias client;
+extern alias server;
+
 using System.IO;
 using Xunit;
 
@@ -18,6 +21,13 @@ namespace Tests
             Assert.Matches(@"\*\[\d+\] Id=[1-9]\d* Name=SHL1 RowCount=20", printed);
             Assert.Contains("error: no field Bogus", printed);
             Assert.DoesNotContain("Aircrafts:", printed.Substring(printed.IndexOf("error")));
+        }
+
+        [Fact]
+        public void The_model_permissions_reach_client_and_server()
+        {
+            Assert.Contains(client::LightSwitchApplication.Permissions.SecurityAdministration, client::LightSwitchApplication.Permissions.AllPermissions);
+            Assert.Contains(server::LightSwitchApplication.Permissions.SecurityAdministration, server::LightSwitchApplication.Permissions.AllPermissions);
         }
     }
 }

@@ -34,6 +34,7 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
         public IClientApplication Start(IApplicationDefinition applicationDefinition, ExportProvider exports)
         {
             ApplicationProvider.Exports = exports;
+            Security.ApplicationPermissions.Definition = applicationDefinition;
             var application = CreateApplication(applicationDefinition);
             ApplicationProvider.Current = application;
             return application;
@@ -99,7 +100,7 @@ namespace Microsoft.LightSwitch.ClientGenerated.Implementation
             foreach (var p in from.GetType().GetProperties().Where(IsDataMember))
             {
                 var target = to.GetType().GetProperty(p.Name);
-                if (target != null && target.CanWrite && !Equals(target.GetValue(to), p.GetValue(from))) target.SetValue(to, p.GetValue(from));
+                if (target != null && target.CanWrite) target.SetValue(to, p.GetValue(from), BindingFlags.DoNotWrapExceptions, null, null, null);
             }
         }
 

@@ -6,7 +6,9 @@ namespace System.ServiceModel.DomainServices.Client
     using System.Collections;
     using System.Collections.Generic;
     using System.ComponentModel;
+    using System.ComponentModel.DataAnnotations;
     using System.Linq;
+    using System.Reflection;
 
     [Flags]
     public enum EntitySetOperations { None = 0, Add = 1, Edit = 2, Remove = 4, All = 7 }
@@ -31,28 +33,36 @@ namespace System.ServiceModel.DomainServices.Client
         protected virtual void OnPropertyChanged(PropertyChangedEventArgs e) { PropertyChanged?.Invoke(this, e); }
     }
 
+    /// <summary>Gives back what was assigned (null included) until the foreign key it filters on changes; else finds the entity by its filter.</summary>
     public sealed class EntityRef<TEntity> where TEntity : Entity
     {
         private readonly Entity parent;
         private readonly Func<TEntity, bool> filter;
+        private readonly PropertyInfo key;
         private TEntity entity;
+        private bool assigned;
+        private object assignedKey;
 
         public EntityRef(Entity parent, string memberName, Func<TEntity, bool> filter)
         {
             this.parent = parent;
             this.filter = filter;
+            key = parent.GetType().GetProperty(parent.GetType().GetProperty(memberName).GetCustomAttribute<AssociationAttribute>().ThisKey);
         }
 
         public TEntity Entity
         {
             get
             {
-                if (entity != null && (filter(entity) || entity.GetIdentity() == null)) return entity;
+                if (assigned && Equals(key.GetValue(parent), assignedKey)) return entity;
+                assigned = false;
                 return parent.Container?.GetEntitySet<TEntity>().FirstOrDefault(filter);
             }
             set
             {
                 entity = value;
+                assigned = true;
+                assignedKey = key.GetValue(parent);
                 if (value != null && value.Container == null) parent.Container?.Add(value);
             }
         }
