@@ -86,7 +86,7 @@ namespace Tests
             var unbooked = data.Reservations.AddNew();
             Assert.Equal("", unbooked.ReservationSummary);
             unbooked.Flight = data.Flights.AddNew();
-            Assert.Equal("A flight should have at least one leg", Assert.Throws<Exception>(() => unbooked.ReservationSummary).Message);
+            Assert.Equal("", unbooked.ReservationSummary);
         }
 
         [Fact]

@@ -578,6 +578,7 @@ namespace LightSwitchApplication
                 
                 private static void _AislePos1_OnValueChanged(LightSwitchApplication.Aircraft e)
                 {
+                    e.aislePositions = null;
                 }
                 
                 private static void _AislePos2_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Aircraft.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Aircraft, LightSwitchApplication.Aircraft.DetailsClass, System.Nullable<System.Int32>>.Data> c, LightSwitchApplication.Aircraft.DetailsClass d, object sf)
@@ -608,6 +609,7 @@ namespace LightSwitchApplication
                 
                 private static void _AislePos2_OnValueChanged(LightSwitchApplication.Aircraft e)
                 {
+                    e.aislePositions = null;
                 }
                 
                 private static void _AislePos3_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Aircraft.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<LightSwitchApplication.Aircraft, LightSwitchApplication.Aircraft.DetailsClass, System.Nullable<System.Int32>>.Data> c, LightSwitchApplication.Aircraft.DetailsClass d, object sf)
@@ -638,6 +640,7 @@ namespace LightSwitchApplication
                 
                 private static void _AislePos3_OnValueChanged(LightSwitchApplication.Aircraft e)
                 {
+                    e.aislePositions = null;
                 }
                 
                 private static void _FlightLeg_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<LightSwitchApplication.Aircraft.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityCollectionProperty<LightSwitchApplication.Aircraft, LightSwitchApplication.Aircraft.DetailsClass, LightSwitchApplication.FlightLeg>.Data> c, LightSwitchApplication.Aircraft.DetailsClass d, object sf)

@@ -436,7 +436,10 @@ namespace LightSwitchApplication
             var lastFlightLeg = flightLegs.LastOrDefault();
 
             if (firstFlightLeg == null || lastFlightLeg == null)
-                throw new Exception("A flight should have at least one leg");
+            {
+                result = String.Empty;
+                return;
+            }
 
             result = string.Format("From {0} to {1} on {2}", firstFlightLeg.DepartureAirport, lastFlightLeg.DestinationAirprot, firstFlightLeg.DepartureDateTime.ToShortDateString());
 		}

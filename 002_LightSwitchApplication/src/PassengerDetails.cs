@@ -24,8 +24,8 @@ namespace LightSwitchApplication
         private AirplaneUtilities.AirplaneSeatingControl airplaneSeatingControl;
 
         /// <summary>
-        /// Seat-map items bound to the control for the current leg. They are created and modified
-        /// on the logic dispatcher but added to from the UI thread.
+        /// Seat-map items bound to the control for the current leg. They are created on the logic
+        /// dispatcher; the field is swapped and the list added to on the UI thread only.
         /// </summary>
         private System.Collections.ObjectModel.ObservableCollection<SeatReservationInfo> currentSeatReservations;
 
@@ -116,22 +116,10 @@ namespace LightSwitchApplication
                     // the new aircraft before its occupied seats arrive.
                     this.Details.Dispatcher.BeginInvoke(() =>
                     {
-                        // Unhooks the handler from the previous leg's items before they are
-                        // replaced. Without this, edits raised by stale items would still reach
-                        // OnSeatReservationInfoPropertyChanged and could write seats against the
-                        // newly selected leg.
-                        if (this.currentSeatReservations != null)
-                        {
-                            foreach (SeatReservationInfo sri in this.currentSeatReservations)
-                            {
-                                sri.PropertyChanged -= this.OnSeatReservationInfoPropertyChanged;
-                            }
-                        }
-                        
                         // A fresh collection is built for each leg, rather than the old one being
                         // cleared, so the control's DataContext is swapped as a whole when it is
                         // assigned below.
-                        this.currentSeatReservations = new System.Collections.ObjectModel.ObservableCollection<SeatReservationInfo>();
+                        var seatReservations = new System.Collections.ObjectModel.ObservableCollection<SeatReservationInfo>();
                         foreach (SeatReservation seatReservation in leg.SeatReservations)
                         {
                             SeatReservationInfo info;
@@ -146,16 +134,32 @@ namespace LightSwitchApplication
                             {
                                 info = new SeatReservationInfo(seatReservation.Row, seatReservation.Seat, 0);
                             }
-                            this.currentSeatReservations.Add(info);
+                            seatReservations.Add(info);
                             // The handler is attached after Add, so building the list raises no
                             // handler calls. Only later status changes made on the seat map are
                             // reported.
                             info.PropertyChanged += this.OnSeatReservationInfoPropertyChanged;
                         }
 
-                        // The collection is assigned to DataContext only once it is fully filled.
-                        // The control therefore never binds to a half-built list.
-                        Microsoft.LightSwitch.Threading.Dispatchers.Main.BeginInvoke(() => this.airplaneSeatingControl.DataContext = this.currentSeatReservations);
+                        // The collection is swapped in and assigned to DataContext only once it is
+                        // fully filled, on the UI thread where seat picks add to the list. The
+                        // control therefore never binds to a half-built list.
+                        Microsoft.LightSwitch.Threading.Dispatchers.Main.BeginInvoke(() =>
+                        {
+                            // Unhooks the handler from the previous leg's items before they are
+                            // replaced. Without this, edits raised by stale items would still reach
+                            // OnSeatReservationInfoPropertyChanged and could write seats against the
+                            // newly selected leg.
+                            if (this.currentSeatReservations != null)
+                            {
+                                foreach (SeatReservationInfo sri in this.currentSeatReservations)
+                                {
+                                    sri.PropertyChanged -= this.OnSeatReservationInfoPropertyChanged;
+                                }
+                            }
+                            this.currentSeatReservations = seatReservations;
+                            this.airplaneSeatingControl.DataContext = this.currentSeatReservations;
+                        });
                     });
                 });                
             }            
@@ -176,9 +180,9 @@ namespace LightSwitchApplication
                 {
                     EntityChangeSet changeSet = this.DataWorkspace.ApplicationData.Details.GetChanges();
                     // Looks up only entities with unsaved changes, so this finds a seat row that
-                    // was added or edited in this session, matched on both Row and Seat. A seat
-                    // that is already saved is not found here, and sr stays null for it.
-                    SeatReservation sr = changeSet.Where<IEntityObject>(entity => ((IDetailsWithName)entity.Details).Name == "SeatReservation").Cast<SeatReservation>().FirstOrDefault<SeatReservation>(sr2 => sr2.Row == sri.Row && sr2.Seat == sri.Seat);
+                    // was added or edited in this session, matched on the selected leg, Row and
+                    // Seat. A seat that is already saved is not found here, and sr stays null for it.
+                    SeatReservation sr = changeSet.Where<IEntityObject>(entity => ((IDetailsWithName)entity.Details).Name == "SeatReservation").Cast<SeatReservation>().FirstOrDefault<SeatReservation>(sr2 => sr2.FlightLeg == this.FlightLegs.SelectedItem && sr2.Row == sri.Row && sr2.Seat == sri.Seat);
                     // Status 1 on the seat-map item undoes a pick. Only a reservation still in the
                     // Added state is deleted, so a seat that is already saved or only modified is
                     // left as it is.

@@ -264,6 +264,15 @@ namespace AirplaneUtilities
             if (DataContext != null && DataContext is IEnumerable<ISeatReservationInfo>)
             {
                 UpdateSeatingDataBinding(DataContext as IEnumerable<ISeatReservationInfo>);
+
+                // A list set before any aircraft was not subscribed to by OnDataContextChanged;
+                // removing first keeps a single subscription.
+                var collection = DataContext as INotifyCollectionChanged;
+                if (collection != null)
+                {
+                    collection.CollectionChanged -= OnDataContextContentChanged;
+                    collection.CollectionChanged += OnDataContextContentChanged;
+                }
             }
         }
 
@@ -291,7 +300,6 @@ namespace AirplaneUtilities
             switch (e.Action)
             {
                 case NotifyCollectionChangedAction.Add:
-                case NotifyCollectionChangedAction.Replace:
 
                     foreach(var item in e.NewItems)
                     {
@@ -311,6 +319,7 @@ namespace AirplaneUtilities
                     break;
 
                 case NotifyCollectionChangedAction.Remove:
+                case NotifyCollectionChangedAction.Replace:
 
                     foreach (var item in e.OldItems)
                     {
@@ -325,6 +334,9 @@ namespace AirplaneUtilities
                         }
                     }
 
+                    // A replaced item's seat is cleared above; the new item is then bound as an Add.
+                    if (e.Action == NotifyCollectionChangedAction.Replace)
+                        goto case NotifyCollectionChangedAction.Add;
                     break;
 
                 case NotifyCollectionChangedAction.Reset:

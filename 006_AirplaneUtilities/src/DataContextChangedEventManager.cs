@@ -71,9 +71,9 @@ namespace AirplaneUtilities
                 control.SetValue(DataContextChangedEventHandlersProperty, del);
             }
 
-            if (control.GetBindingExpression(DataContextChangedProperty) != null)
+            if (control.GetValue(DataContextChangedEventHandlersProperty) == null && control.GetBindingExpression(DataContextChangedProperty) != null)
             {
-                // Clears the tracking property even when other handlers remain stored.
+                // Clears the tracking property once no handler remains stored.
                 control.SetValue(DataContextChangedProperty, DependencyProperty.UnsetValue);
             }
 
