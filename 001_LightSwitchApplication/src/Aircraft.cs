@@ -50,7 +50,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return ((LightSwitchApplication.DataWorkspace)(((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.Aircraft>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<LightSwitchApplication.Aircraft>>)(this.Details.EntitySet)).Details.DataService.Details.DataWorkspace));
+                return (LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
             }
         }
         
@@ -267,9 +267,7 @@ namespace LightSwitchApplication
             
             private static bool __Aircraft_AllowSaveWithErrors(LightSwitchApplication.Aircraft e)
             {
-                bool RetVal = default(bool);
-                RetVal = false;
-                return RetVal;
+                return false;
             }
             
             public DetailsClass()
@@ -437,9 +435,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.Aircraft e)
                 {
-                    bool RetVal = default(bool);
-                    RetVal = false;
-                    return RetVal;
+                    return false;
                 }
                 
                 private static void _Id_Validate(LightSwitchApplication.Aircraft e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -467,9 +463,7 @@ namespace LightSwitchApplication
                 
                 private static bool _Name_ComputeIsReadOnly(LightSwitchApplication.Aircraft e)
                 {
-                    bool RetVal = default(bool);
-                    RetVal = false;
-                    return RetVal;
+                    return false;
                 }
                 
                 private static void _Name_Validate(LightSwitchApplication.Aircraft e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -497,9 +491,7 @@ namespace LightSwitchApplication
                 
                 private static bool _RowCount_ComputeIsReadOnly(LightSwitchApplication.Aircraft e)
                 {
-                    bool RetVal = default(bool);
-                    RetVal = false;
-                    return RetVal;
+                    return false;
                 }
                 
                 private static void _RowCount_Validate(LightSwitchApplication.Aircraft e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -527,9 +519,7 @@ namespace LightSwitchApplication
                 
                 private static bool _SeatsInRow_ComputeIsReadOnly(LightSwitchApplication.Aircraft e)
                 {
-                    bool RetVal = default(bool);
-                    RetVal = false;
-                    return RetVal;
+                    return false;
                 }
                 
                 private static void _SeatsInRow_Validate(LightSwitchApplication.Aircraft e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -557,9 +547,7 @@ namespace LightSwitchApplication
                 
                 private static bool _AislePos1_ComputeIsReadOnly(LightSwitchApplication.Aircraft e)
                 {
-                    bool RetVal = default(bool);
-                    RetVal = false;
-                    return RetVal;
+                    return false;
                 }
                 
                 private static void _AislePos1_Validate(LightSwitchApplication.Aircraft e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -588,9 +576,7 @@ namespace LightSwitchApplication
                 
                 private static bool _AislePos2_ComputeIsReadOnly(LightSwitchApplication.Aircraft e)
                 {
-                    bool RetVal = default(bool);
-                    RetVal = false;
-                    return RetVal;
+                    return false;
                 }
                 
                 private static void _AislePos2_Validate(LightSwitchApplication.Aircraft e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -619,9 +605,7 @@ namespace LightSwitchApplication
                 
                 private static bool _AislePos3_ComputeIsReadOnly(LightSwitchApplication.Aircraft e)
                 {
-                    bool RetVal = default(bool);
-                    RetVal = false;
-                    return RetVal;
+                    return false;
                 }
                 
                 private static void _AislePos3_Validate(LightSwitchApplication.Aircraft e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)

@@ -231,8 +231,8 @@ namespace LightSwitchApplication
 			/// </summary>
 			static DetailsClass()
 			{
-				global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<ApplicationData, global::LightSwitchApplication.ApplicationData.DetailsClass, global::LightSwitchApplication.Flight>.Entry m = global::LightSwitchApplication.ApplicationData.DetailsClass.MethodSetProperties.Flights_Single;
-				global::Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<ApplicationData, global::LightSwitchApplication.ApplicationData.DetailsClass, global::LightSwitchApplication.Flight>.Entry p = global::LightSwitchApplication.ApplicationData.DetailsClass.PropertySetProperties.Flights;
+				global::Microsoft.LightSwitch.Details.Framework.CreateScalarQueryMethod<ApplicationData, global::LightSwitchApplication.ApplicationData.DetailsClass, global::LightSwitchApplication.Flight>.Entry initializeMethodEntry = global::LightSwitchApplication.ApplicationData.DetailsClass.MethodSetProperties.Flights_Single;
+				global::Microsoft.LightSwitch.Details.Framework.DataServiceEntitySetProperty<ApplicationData, global::LightSwitchApplication.ApplicationData.DetailsClass, global::LightSwitchApplication.Flight>.Entry initializePropertyEntry = global::LightSwitchApplication.ApplicationData.DetailsClass.PropertySetProperties.Flights;
 			}
 
 			public DetailsClass()

@@ -175,8 +175,7 @@ namespace LightSwitchApplication
 
             private static bool __Flight_AllowSaveWithErrors(Flight e)
             {
-                bool result = false;
-                return result;
+                return false;
             }
             
             /// <summary>
@@ -295,8 +294,7 @@ namespace LightSwitchApplication
 
                 private static bool _Id_ComputeIsReadOnly(Flight e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Id_Validate(Flight e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)
@@ -328,8 +326,7 @@ namespace LightSwitchApplication
 
                 private static bool _Name_ComputeIsReadOnly(Flight e)
                 {
-                    bool result = false;
-                    return result;
+                    return false;
                 }
 
                 private static void _Name_Validate(Flight e, Microsoft.LightSwitch.EntityValidationResultsBuilder results)

@@ -46,9 +46,9 @@ namespace LightSwitchApplication
         {
             get
             {
-                // Uses the single running application instance and casts it to the typed
-                // interface. It does not depend on this entity's set, unlike DataWorkspace below.
-                return (Microsoft.LightSwitch.IApplication<global::LightSwitchApplication.DataWorkspace>)global::LightSwitchApplication.Application.Current;
+                // Uses the single running application instance. It does not depend on this
+                // entity's set, unlike DataWorkspace below.
+                return global::LightSwitchApplication.Application.Current;
             }
         }
 
@@ -286,7 +286,7 @@ namespace LightSwitchApplication
                 // that class's field initializers at this point. Every property Entry then exists
                 // before any details instance or accessor uses one. Keep this line above any code
                 // in this constructor that depends on the entries.
-                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, int>.Entry c = FlightLeg.DetailsClass.PropertySetProperties.Id;
+                Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, int>.Entry initializeEntry = FlightLeg.DetailsClass.PropertySetProperties.Id;
             }
 
             /// <summary>
@@ -315,8 +315,7 @@ namespace LightSwitchApplication
             /// </summary>
             private static bool __FlightLeg_AllowSaveWithErrors(FlightLeg e)
             {
-                bool ev = false;
-                return ev;
+                return false;
             }
 
             /// <summary>
@@ -334,7 +333,7 @@ namespace LightSwitchApplication
                 /// No Documentation Found.
                 /// </summary>
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, int>.Entry Id = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, int>.Entry("Id", _Id_Stub, _Id_ComputeIsReadOnly, _Id_Validate, _Id_GetImplementationValue, (d, v) => _Id_SetImplementationValue(d, v), _Id_OnValueChanged);
+                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, int>.Entry Id = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, int>.Entry("Id", _Id_Stub, _Id_ComputeIsReadOnly, _Id_Validate, _Id_GetImplementationValue, _Id_SetImplementationValue, _Id_OnValueChanged);
 
                 private static void _Id_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<FlightLeg.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, int>.Data> c, FlightLeg.DetailsClass d, object sf)
                 {
@@ -348,8 +347,7 @@ namespace LightSwitchApplication
                 {
                     // Id is never reported as read-only by this hook. Any protection of the key
                     // would have to come from elsewhere.
-                    bool ev = false;
-                    return ev;
+                    return false;
                 }
 
                 /// <summary>
@@ -386,7 +384,7 @@ namespace LightSwitchApplication
                 /// No Documentation Found.
                 /// </summary>
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, string>.Entry DepartureAirport = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, string>.Entry("DepartureAirport", _DepartureAirport_Stub, _DepartureAirport_ComputeIsReadOnly, _DepartureAirport_Validate, _DepartureAirport_GetImplementationValue, (d, v) => _DepartureAirport_SetImplementationValue(d, v), _DepartureAirport_OnValueChanged);
+                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, string>.Entry DepartureAirport = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, string>.Entry("DepartureAirport", _DepartureAirport_Stub, _DepartureAirport_ComputeIsReadOnly, _DepartureAirport_Validate, _DepartureAirport_GetImplementationValue, _DepartureAirport_SetImplementationValue, _DepartureAirport_OnValueChanged);
 
                 private static void _DepartureAirport_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<FlightLeg.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, string>.Data> c, FlightLeg.DetailsClass d, object sf)
                 {
@@ -395,8 +393,7 @@ namespace LightSwitchApplication
 
                 private static bool _DepartureAirport_ComputeIsReadOnly(FlightLeg e)
                 {
-                    bool ev = false;
-                    return ev;
+                    return false;
                 }
 
                 /// <summary>
@@ -425,7 +422,7 @@ namespace LightSwitchApplication
                 /// No Documentation Found.
                 /// </summary>
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, string>.Entry DestinationAirprot = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, string>.Entry("DestinationAirprot", _DestinationAirprot_Stub, _DestinationAirprot_ComputeIsReadOnly, _DestinationAirprot_Validate, _DestinationAirprot_GetImplementationValue, (d, v) => _DestinationAirprot_SetImplementationValue(d, v), _DestinationAirprot_OnValueChanged);
+                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, string>.Entry DestinationAirprot = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, string>.Entry("DestinationAirprot", _DestinationAirprot_Stub, _DestinationAirprot_ComputeIsReadOnly, _DestinationAirprot_Validate, _DestinationAirprot_GetImplementationValue, _DestinationAirprot_SetImplementationValue, _DestinationAirprot_OnValueChanged);
 
                 private static void _DestinationAirprot_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<FlightLeg.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, string>.Data> c, FlightLeg.DetailsClass d, object sf)
                 {
@@ -434,8 +431,7 @@ namespace LightSwitchApplication
 
                 private static bool _DestinationAirprot_ComputeIsReadOnly(FlightLeg e)
                 {
-                    bool ev = false;
-                    return ev;
+                    return false;
                 }
 
                 /// <summary>
@@ -464,7 +460,7 @@ namespace LightSwitchApplication
                 /// No Documentation Found.
                 /// </summary>
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, global::System.DateTime>.Entry DepartureDateTime = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, global::System.DateTime>.Entry("DepartureDateTime", _DepartureDateTime_Stub, _DepartureDateTime_ComputeIsReadOnly, _DepartureDateTime_Validate, _DepartureDateTime_GetImplementationValue, (d, v) => _DepartureDateTime_SetImplementationValue(d, v), _DepartureDateTime_OnValueChanged);
+                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, global::System.DateTime>.Entry DepartureDateTime = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, global::System.DateTime>.Entry("DepartureDateTime", _DepartureDateTime_Stub, _DepartureDateTime_ComputeIsReadOnly, _DepartureDateTime_Validate, _DepartureDateTime_GetImplementationValue, _DepartureDateTime_SetImplementationValue, _DepartureDateTime_OnValueChanged);
 
                 private static void _DepartureDateTime_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<FlightLeg.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, global::System.DateTime>.Data> c, FlightLeg.DetailsClass d, object sf)
                 {
@@ -473,8 +469,7 @@ namespace LightSwitchApplication
 
                 private static bool _DepartureDateTime_ComputeIsReadOnly(FlightLeg e)
                 {
-                    bool ev = false;
-                    return ev;
+                    return false;
                 }
 
                 /// <summary>
@@ -508,7 +503,7 @@ namespace LightSwitchApplication
                 /// No Documentation Found.
                 /// </summary>
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, global::System.DateTime>.Entry PlannedArrivalDateTime = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, global::System.DateTime>.Entry("PlannedArrivalDateTime", _PlannedArrivalDateTime_Stub, _PlannedArrivalDateTime_ComputeIsReadOnly, _PlannedArrivalDateTime_Validate, _PlannedArrivalDateTime_GetImplementationValue, (d, v) => _PlannedArrivalDateTime_SetImplementationValue(d, v), _PlannedArrivalDateTime_OnValueChanged);
+                public static readonly Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, global::System.DateTime>.Entry PlannedArrivalDateTime = new Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, global::System.DateTime>.Entry("PlannedArrivalDateTime", _PlannedArrivalDateTime_Stub, _PlannedArrivalDateTime_ComputeIsReadOnly, _PlannedArrivalDateTime_Validate, _PlannedArrivalDateTime_GetImplementationValue, _PlannedArrivalDateTime_SetImplementationValue, _PlannedArrivalDateTime_OnValueChanged);
 
                 private static void _PlannedArrivalDateTime_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<FlightLeg.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityStorageProperty<FlightLeg, FlightLeg.DetailsClass, global::System.DateTime>.Data> c, FlightLeg.DetailsClass d, object sf)
                 {
@@ -517,8 +512,7 @@ namespace LightSwitchApplication
 
                 private static bool _PlannedArrivalDateTime_ComputeIsReadOnly(FlightLeg e)
                 {
-                    bool ev = false;
-                    return ev;
+                    return false;
                 }
 
                 private static void _PlannedArrivalDateTime_Validate(FlightLeg e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -547,7 +541,7 @@ namespace LightSwitchApplication
                 /// No Documentation Found.
                 /// </summary>
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<FlightLeg, FlightLeg.DetailsClass, global::LightSwitchApplication.Aircraft>.Entry Aircraft = new Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<FlightLeg, FlightLeg.DetailsClass, global::LightSwitchApplication.Aircraft>.Entry("Aircraft", _Aircraft_Stub, _Aircraft_ComputeIsReadOnly, _Aircraft_Validate, _Aircraft_GetImplementationValue, (d, v) => _Aircraft_SetImplementationValue(d, v), _Aircraft_Refresh, _Aircraft_OnValueChanged);
+                public static readonly Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<FlightLeg, FlightLeg.DetailsClass, global::LightSwitchApplication.Aircraft>.Entry Aircraft = new Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<FlightLeg, FlightLeg.DetailsClass, global::LightSwitchApplication.Aircraft>.Entry("Aircraft", _Aircraft_Stub, _Aircraft_ComputeIsReadOnly, _Aircraft_Validate, _Aircraft_GetImplementationValue, _Aircraft_SetImplementationValue, _Aircraft_Refresh, _Aircraft_OnValueChanged);
 
                 private static void _Aircraft_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<FlightLeg.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<FlightLeg, FlightLeg.DetailsClass, global::LightSwitchApplication.Aircraft>.Data> c, FlightLeg.DetailsClass d, object sf)
                 {
@@ -556,8 +550,7 @@ namespace LightSwitchApplication
 
                 private static bool _Aircraft_ComputeIsReadOnly(FlightLeg e)
                 {
-                    bool ev = false;
-                    return ev;
+                    return false;
                 }
 
                 private static void _Aircraft_Validate(FlightLeg e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -597,7 +590,7 @@ namespace LightSwitchApplication
                 /// No Documentation Found.
                 /// </summary>
                 [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-                public static readonly Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<FlightLeg, FlightLeg.DetailsClass, global::LightSwitchApplication.Flight>.Entry Flight = new Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<FlightLeg, FlightLeg.DetailsClass, global::LightSwitchApplication.Flight>.Entry("Flight", _Flight_Stub, _Flight_ComputeIsReadOnly, _Flight_Validate, _Flight_GetImplementationValue, (d, v) => _Flight_SetImplementationValue(d, v), _Flight_Refresh, _Flight_OnValueChanged);
+                public static readonly Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<FlightLeg, FlightLeg.DetailsClass, global::LightSwitchApplication.Flight>.Entry Flight = new Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<FlightLeg, FlightLeg.DetailsClass, global::LightSwitchApplication.Flight>.Entry("Flight", _Flight_Stub, _Flight_ComputeIsReadOnly, _Flight_Validate, _Flight_GetImplementationValue, _Flight_SetImplementationValue, _Flight_Refresh, _Flight_OnValueChanged);
 
                 private static void _Flight_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<FlightLeg.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<FlightLeg, FlightLeg.DetailsClass, global::LightSwitchApplication.Flight>.Data> c, FlightLeg.DetailsClass d, object sf)
                 {
@@ -606,8 +599,7 @@ namespace LightSwitchApplication
 
                 private static bool _Flight_ComputeIsReadOnly(FlightLeg e)
                 {
-                    bool ev = false;
-                    return ev;
+                    return false;
                 }
 
                 private static void _Flight_Validate(FlightLeg e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -651,10 +643,9 @@ namespace LightSwitchApplication
 
                 private static global::System.Collections.Generic.IEnumerable<global::LightSwitchApplication.SeatReservation> _SeatReservations_GetReferencedEntities(FlightLeg.DetailsClass d)
                 {
-                    // The cast to the two-parameter EntityDetails picks that base type's
-                    // GetReferencedEntities overload. It returns the SeatReservation entities for
-                    // this leg, using the cached collection data in _SeatReservations.
-                    return ((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<FlightLeg, FlightLeg.DetailsClass>)d).GetReferencedEntities<global::LightSwitchApplication.SeatReservation, global::LightSwitchApplication.SeatReservation.DetailsClass>(global::LightSwitchApplication.FlightLeg.DetailsClass.PropertySetProperties.SeatReservations, ref d._SeatReservations);
+                    // Returns the SeatReservation entities for this leg, using the cached collection
+                    // data in _SeatReservations.
+                    return d.GetReferencedEntities<global::LightSwitchApplication.SeatReservation, global::LightSwitchApplication.SeatReservation.DetailsClass>(global::LightSwitchApplication.FlightLeg.DetailsClass.PropertySetProperties.SeatReservations, ref d._SeatReservations);
                 }
 
                 private static global::System.Collections.IEnumerable _SeatReservations_GetEntityCollection(FlightLeg.DetailsClass d)

@@ -25,7 +25,7 @@ namespace LightSwitchApplication
 
         [DebuggerNonUserCode, GeneratedCode("Microsoft.LightSwitch.BuildTasks.CodeGen", "10.0.0.0")]
         public Passenger()
-            : this((EntitySet<Passenger>)null)
+            : this(null)
         {
         }
 

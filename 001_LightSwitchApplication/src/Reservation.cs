@@ -43,7 +43,7 @@ namespace LightSwitchApplication
 		{
 			get
 			{
-				return (LightSwitchApplication.DataWorkspace)(object)((Microsoft.LightSwitch.Framework.Base.ObjectWithDetails<Microsoft.LightSwitch.Framework.EntitySet<Reservation>, Microsoft.LightSwitch.Details.Framework.EntitySetDetails<Reservation>>)((Microsoft.LightSwitch.Details.Framework.Base.EntityDetails<Reservation, Reservation.DetailsClass>)this.Details).EntitySet).Details.DataService.Details.DataWorkspace;
+				return (LightSwitchApplication.DataWorkspace)this.Details.EntitySet.Details.DataService.Details.DataWorkspace;
 			}
 		}
 		
@@ -249,8 +249,7 @@ namespace LightSwitchApplication
 				
 				private static System.Boolean _Id_ComputeIsReadOnly(Reservation e)
 				{
-					var r = (System.Boolean)false;
-					return r;
+					return false;
 				}
 				
 				private static void _Id_Validate(Reservation e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -282,9 +281,9 @@ namespace LightSwitchApplication
 				
 				private static System.String _ReservationSummary_ComputeValue(Reservation e)
 				{
-					var r = (System.String)null;
-					e.ReservationSummary_Compute(ref r);
-					return r;
+					System.String result = null;
+					e.ReservationSummary_Compute(ref result);
+					return result;
 				}
 				
 				private static void _Passenger_Stub(Microsoft.LightSwitch.Details.Framework.Base.DetailsCallback<global::LightSwitchApplication.Reservation.DetailsClass, Microsoft.LightSwitch.Details.Framework.EntityReferenceProperty<Reservation, Reservation.DetailsClass, Passenger>.Data> c, Reservation.DetailsClass d, System.Object sf)
@@ -294,8 +293,7 @@ namespace LightSwitchApplication
 				
 				private static System.Boolean _Passenger_ComputeIsReadOnly(Reservation e)
 				{
-					var r = (System.Boolean)false;
-					return r;
+					return false;
 				}
 				
 				private static void _Passenger_Validate(Reservation e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -328,8 +326,7 @@ namespace LightSwitchApplication
 				
 				private static System.Boolean _Flight_ComputeIsReadOnly(Reservation e)
 				{
-					var r = (System.Boolean)false;
-					return r;
+					return false;
 				}
 				
 				private static void _Flight_Validate(Reservation e, Microsoft.LightSwitch.EntityValidationResultsBuilder r)
@@ -388,8 +385,7 @@ namespace LightSwitchApplication
 			
 			private static System.Boolean __Reservation_AllowSaveWithErrors(Reservation e)
 			{
-				var r = (System.Boolean)false;
-				return r;
+				return false;
 			}
 			
 			

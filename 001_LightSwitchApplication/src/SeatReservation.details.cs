@@ -257,9 +257,7 @@ namespace LightSwitchApplication
 
                 private static bool _Id_ComputeIsReadOnly(LightSwitchApplication.SeatReservation entity)
                 {
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
 
                 private static void _Id_Validate(LightSwitchApplication.SeatReservation entity, EntityValidationResultsBuilder results)
@@ -287,9 +285,7 @@ namespace LightSwitchApplication
 
                 private static bool _Row_ComputeIsReadOnly(LightSwitchApplication.SeatReservation entity)
                 {
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
 
                 private static void _Row_Validate(LightSwitchApplication.SeatReservation entity, EntityValidationResultsBuilder results)
@@ -317,9 +313,7 @@ namespace LightSwitchApplication
 
                 private static bool _Seat_ComputeIsReadOnly(LightSwitchApplication.SeatReservation entity)
                 {
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
 
                 private static void _Seat_Validate(LightSwitchApplication.SeatReservation entity, EntityValidationResultsBuilder results)
@@ -347,9 +341,7 @@ namespace LightSwitchApplication
 
                 private static bool _Status_ComputeIsReadOnly(LightSwitchApplication.SeatReservation entity)
                 {
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
 
                 private static void _Status_Validate(LightSwitchApplication.SeatReservation entity, EntityValidationResultsBuilder results)
@@ -377,9 +369,7 @@ namespace LightSwitchApplication
 
                 private static bool _FlightLeg_ComputeIsReadOnly(LightSwitchApplication.SeatReservation entity)
                 {
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
 
                 private static void _FlightLeg_Validate(LightSwitchApplication.SeatReservation entity, EntityValidationResultsBuilder results)
@@ -412,9 +402,7 @@ namespace LightSwitchApplication
 
                 private static bool _Reservation_ComputeIsReadOnly(LightSwitchApplication.SeatReservation entity)
                 {
-                    bool result = false;
-                    
-                    return result;
+                    return false;
                 }
 
                 private static void _Reservation_Validate(LightSwitchApplication.SeatReservation entity, EntityValidationResultsBuilder results)
@@ -492,8 +480,7 @@ namespace LightSwitchApplication
             
             private static LightSwitchApplication.SeatReservation __SeatReservation_CreateNew(Microsoft.LightSwitch.Framework.EntitySet<LightSwitchApplication.SeatReservation> es)
             {
-                LightSwitchApplication.SeatReservation newEntity = new SeatReservation(es);
-                return newEntity;
+                return new SeatReservation(es);
             }
             
             private static void __SeatReservation_Created(LightSwitchApplication.SeatReservation e)
@@ -502,9 +489,7 @@ namespace LightSwitchApplication
 
             private static bool __SeatReservation_AllowSaveWithErrors(LightSwitchApplication.SeatReservation e)
             {
-                bool result = default(bool);
-                
-                return result;
+                return false;
             }
 
             public DetailsClass()
