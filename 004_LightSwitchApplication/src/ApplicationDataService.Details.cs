@@ -122,26 +122,22 @@ namespace LightSwitchApplication
 
             private static bool __Flights_CanInsert(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __Flights_CanUpdate(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __Flights_CanDelete(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __Flights_CanRead(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static void __Flights_Inserting(ApplicationDataService d, Flight e)
@@ -174,26 +170,22 @@ namespace LightSwitchApplication
             
             private static bool __Passengers_CanInsert(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __Passengers_CanUpdate(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __Passengers_CanDelete(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __Passengers_CanRead(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static void __Passengers_Inserting(ApplicationDataService d, Passenger e)
@@ -226,26 +218,22 @@ namespace LightSwitchApplication
             
             private static bool __Reservations_CanInsert(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __Reservations_CanUpdate(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __Reservations_CanDelete(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __Reservations_CanRead(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static void __Reservations_Inserting(ApplicationDataService d, Reservation e)
@@ -278,26 +266,22 @@ namespace LightSwitchApplication
             
             private static bool __Aircrafts_CanInsert(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __Aircrafts_CanUpdate(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __Aircrafts_CanDelete(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __Aircrafts_CanRead(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static void __Aircrafts_Inserting(ApplicationDataService d, Aircraft e)
@@ -330,26 +314,22 @@ namespace LightSwitchApplication
             
             private static bool __FlightLegs_CanInsert(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __FlightLegs_CanUpdate(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __FlightLegs_CanDelete(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __FlightLegs_CanRead(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static void __FlightLegs_Inserting(ApplicationDataService d, FlightLeg e)
@@ -382,26 +362,22 @@ namespace LightSwitchApplication
             
             private static bool __SeatReservations_CanInsert(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __SeatReservations_CanUpdate(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __SeatReservations_CanDelete(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static bool __SeatReservations_CanRead(ApplicationDataService d)
             {
-                bool result = true;
-                return result;
+                return true;
             }
             
             private static void __SeatReservations_Inserting(ApplicationDataService d, SeatReservation e)
@@ -468,8 +444,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __Flights_Single_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<Flight> result = (IQueryable<Flight>)args[1];
-                return result;
+                return (IQueryable<Flight>)args[1];
             }
 
             private static bool __Flights_SingleOrDefault_CanExecute(ApplicationDataService d, bool r)
@@ -491,8 +466,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __Flights_SingleOrDefault_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<Flight> result = (IQueryable<Flight>)args[1];
-                return result;
+                return (IQueryable<Flight>)args[1];
             }
 
             private static bool __Flights_All_CanExecute(ApplicationDataService d, bool r)
@@ -514,8 +488,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __Flights_All_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<Flight> result = (IQueryable<Flight>)args[0];
-                return result;
+                return (IQueryable<Flight>)args[0];
             }
 
             private static bool __Passengers_Single_CanExecute(ApplicationDataService d, bool r)
@@ -537,8 +510,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __Passengers_Single_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<Passenger> result = (IQueryable<Passenger>)args[1];
-                return result;
+                return (IQueryable<Passenger>)args[1];
             }
 
             private static bool __Passengers_SingleOrDefault_CanExecute(ApplicationDataService d, bool r)
@@ -560,8 +532,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __Passengers_SingleOrDefault_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<Passenger> result = (IQueryable<Passenger>)args[1];
-                return result;
+                return (IQueryable<Passenger>)args[1];
             }
 
             private static bool __Passengers_All_CanExecute(ApplicationDataService d, bool r)
@@ -583,8 +554,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __Passengers_All_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<Passenger> result = (IQueryable<Passenger>)args[0];
-                return result;
+                return (IQueryable<Passenger>)args[0];
             }
 
             private static bool __Reservations_Single_CanExecute(ApplicationDataService d, bool r)
@@ -606,8 +576,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __Reservations_Single_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<Reservation> result = (IQueryable<Reservation>)args[1];
-                return result;
+                return (IQueryable<Reservation>)args[1];
             }
 
             private static bool __Reservations_SingleOrDefault_CanExecute(ApplicationDataService d, bool r)
@@ -629,8 +598,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __Reservations_SingleOrDefault_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<Reservation> result = (IQueryable<Reservation>)args[1];
-                return result;
+                return (IQueryable<Reservation>)args[1];
             }
 
             private static bool __Reservations_All_CanExecute(ApplicationDataService d, bool r)
@@ -652,8 +620,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __Reservations_All_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<Reservation> result = (IQueryable<Reservation>)args[0];
-                return result;
+                return (IQueryable<Reservation>)args[0];
             }
 
             private static bool __Aircrafts_Single_CanExecute(ApplicationDataService d, bool r)
@@ -675,8 +642,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __Aircrafts_Single_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<Aircraft> result = (IQueryable<Aircraft>)args[1];
-                return result;
+                return (IQueryable<Aircraft>)args[1];
             }
 
             private static bool __Aircrafts_SingleOrDefault_CanExecute(ApplicationDataService d, bool r)
@@ -698,8 +664,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __Aircrafts_SingleOrDefault_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<Aircraft> result = (IQueryable<Aircraft>)args[1];
-                return result;
+                return (IQueryable<Aircraft>)args[1];
             }
 
             private static bool __Aircrafts_All_CanExecute(ApplicationDataService d, bool r)
@@ -721,8 +686,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __Aircrafts_All_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<Aircraft> result = (IQueryable<Aircraft>)args[0];
-                return result;
+                return (IQueryable<Aircraft>)args[0];
             }
 
             private static bool __FlightLegs_Single_CanExecute(ApplicationDataService d, bool r)
@@ -744,8 +708,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __FlightLegs_Single_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<FlightLeg> result = (IQueryable<FlightLeg>)args[1];
-                return result;
+                return (IQueryable<FlightLeg>)args[1];
             }
 
             private static bool __FlightLegs_SingleOrDefault_CanExecute(ApplicationDataService d, bool r)
@@ -767,8 +730,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __FlightLegs_SingleOrDefault_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<FlightLeg> result = (IQueryable<FlightLeg>)args[1];
-                return result;
+                return (IQueryable<FlightLeg>)args[1];
             }
 
             private static bool __FlightLegs_All_CanExecute(ApplicationDataService d, bool r)
@@ -790,8 +752,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __FlightLegs_All_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<FlightLeg> result = (IQueryable<FlightLeg>)args[0];
-                return result;
+                return (IQueryable<FlightLeg>)args[0];
             }
 
             private static bool __SeatReservations_Single_CanExecute(ApplicationDataService d, bool r)
@@ -813,8 +774,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __SeatReservations_Single_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<SeatReservation> result = (IQueryable<SeatReservation>)args[1];
-                return result;
+                return (IQueryable<SeatReservation>)args[1];
             }
 
             private static bool __SeatReservations_SingleOrDefault_CanExecute(ApplicationDataService d, bool r)
@@ -836,8 +796,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __SeatReservations_SingleOrDefault_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<SeatReservation> result = (IQueryable<SeatReservation>)args[1];
-                return result;
+                return (IQueryable<SeatReservation>)args[1];
             }
 
             private static bool __SeatReservations_All_CanExecute(ApplicationDataService d, bool r)
@@ -859,8 +818,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __SeatReservations_All_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<SeatReservation> result = (IQueryable<SeatReservation>)args[0];
-                return result;
+                return (IQueryable<SeatReservation>)args[0];
             }
 
             private static bool __GetLegsForFlight_CanExecute(ApplicationDataService d, bool r)
@@ -882,8 +840,7 @@ namespace LightSwitchApplication
 
             private static System.Linq.IQueryable __GetLegsForFlight_PreprocessQuery(ApplicationDataService d, object[] args)
             {
-                IQueryable<FlightLeg> result = (IQueryable<FlightLeg>)args[1];
-                return result;
+                return (IQueryable<FlightLeg>)args[1];
             }
         }
 

@@ -372,7 +372,7 @@ namespace LightSwitchApplication.Implementation
 
         #endregion Association Properties
 
-        #region IEntityImplemenation Members
+        #region IEntityImplementation Members
 
         global::Microsoft.LightSwitch.Internal.IEntityImplementationHost global::Microsoft.LightSwitch.Internal.IEntityImplementation.Host
         {
@@ -399,7 +399,7 @@ namespace LightSwitchApplication.Implementation
             }
         }
 
-        #endregion IEntityImplemenation Members
+        #endregion IEntityImplementation Members
     }
     /// <summary>
     /// Client record of one seat on a flight leg, linked to the leg by SeatReservation_Leg and to a
@@ -686,7 +686,7 @@ namespace LightSwitchApplication.Implementation
 
         #endregion Association Properties
 
-        #region IEntityImplemenation Members
+        #region IEntityImplementation Members
 
         global::Microsoft.LightSwitch.Internal.IEntityImplementationHost global::Microsoft.LightSwitch.Internal.IEntityImplementation.Host
         {
@@ -710,7 +710,7 @@ namespace LightSwitchApplication.Implementation
             }
         }
 
-        #endregion IEntityImplemenation Members
+        #endregion IEntityImplementation Members
     }
 
     #endregion Entities

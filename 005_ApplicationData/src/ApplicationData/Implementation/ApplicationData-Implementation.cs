@@ -26,7 +26,7 @@ namespace ApplicationData.Implementation
     [MetadataType(typeof(FlightLeg.Metadata))]
     public class FlightLeg : EntityObject, LightSwitchApplication.FlightLeg.DetailsClass.IImplementation, Microsoft.LightSwitch.Internal.IEntityImplementation
     {
-        #region EntityImplentationHost Property
+        #region EntityImplementationHost Property
         
         private Microsoft.LightSwitch.Internal.IEntityImplementationHost __host;
         
@@ -345,22 +345,11 @@ namespace ApplicationData.Implementation
         }
         internal class Metadata
         {
-            private Aircraft p;
-            private Flight q;
-            
             [IncludeAttribute()]
-            public Aircraft Aircraft
-            {
-                get => p;
-                set => p = value;
-            }
+            public Aircraft Aircraft { get; set; }
 
             [IncludeAttribute()]
-            public Flight Flight
-            {
-                get => q;
-                set => q = value;
-            }
+            public Flight Flight { get; set; }
         }
     }
 
@@ -375,7 +364,7 @@ namespace ApplicationData.Implementation
     [MetadataType(typeof(SeatReservation.Metadata))]
     public class SeatReservation : EntityObject, LightSwitchApplication.SeatReservation.DetailsClass.IImplementation, Microsoft.LightSwitch.Internal.IEntityImplementation
     {
-        #region EntityImplentationHost Property
+        #region EntityImplementationHost Property
         
         private Microsoft.LightSwitch.Internal.IEntityImplementationHost __host;
         
@@ -646,22 +635,11 @@ namespace ApplicationData.Implementation
         }
         internal class Metadata
         {
-            private FlightLeg r;
-            private Reservation s;
-            
             [IncludeAttribute()]
-            public FlightLeg FlightLeg
-            {
-                get => r;
-                set => r = value;
-            }
+            public FlightLeg FlightLeg { get; set; }
 
             [IncludeAttribute()]
-            public Reservation Reservation
-            {
-                get => s;
-                set => s = value;
-            }
+            public Reservation Reservation { get; set; }
         }
     }
 

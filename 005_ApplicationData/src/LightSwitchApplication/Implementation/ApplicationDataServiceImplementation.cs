@@ -20,135 +20,97 @@ namespace LightSwitchApplication.Implementation
         
         public IQueryable<global::ApplicationData.Implementation.Flight> Flights_Single(Nullable<int> Id)
         {
-            IQueryable<global::ApplicationData.Implementation.Flight> result = null;
-            result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Flight>("Flights_All"), f => ((Id.HasValue == true) && (f.Id == Id)));
-            return result;
+            return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Flight>("Flights_All"), f => ((Id.HasValue == true) && (f.Id == Id)));
         }
         
         public IQueryable<global::ApplicationData.Implementation.Flight> Flights_SingleOrDefault(Nullable<int> Id)
         {
-            IQueryable<global::ApplicationData.Implementation.Flight> result = null;
-            result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Flight>("Flights_All"), f => ((Id.HasValue == true) && (f.Id == Id)));
-            return result;
+            return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Flight>("Flights_All"), f => ((Id.HasValue == true) && (f.Id == Id)));
         }
         
         public IQueryable<global::ApplicationData.Implementation.Flight> Flights_All()
         {
-            IQueryable<global::ApplicationData.Implementation.Flight> result = null;
-            result = System.Linq.Queryable.AsQueryable(this.CreateQuery<global::ApplicationData.Implementation.Flight>("[Flights]"));
-            return result;
+            return System.Linq.Queryable.AsQueryable(this.CreateQuery<global::ApplicationData.Implementation.Flight>("[Flights]"));
         }
         
         public IQueryable<global::ApplicationData.Implementation.Passenger> Passengers_Single(Nullable<int> Id)
         {
-            IQueryable<global::ApplicationData.Implementation.Passenger> result = null;
-            result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Passenger>("Passengers_All"), p => ((Id.HasValue == true) && (p.Id == Id)));
-            return result;
+            return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Passenger>("Passengers_All"), p => ((Id.HasValue == true) && (p.Id == Id)));
         }
         
         public IQueryable<global::ApplicationData.Implementation.Passenger> Passengers_SingleOrDefault(Nullable<int> Id)
         {
-            IQueryable<global::ApplicationData.Implementation.Passenger> result = null;
-            result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Passenger>("Passengers_All"), p => ((Id.HasValue == true) && (p.Id == Id)));
-            return result;
+            return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Passenger>("Passengers_All"), p => ((Id.HasValue == true) && (p.Id == Id)));
         }
         
         public IQueryable<global::ApplicationData.Implementation.Passenger> Passengers_All()
         {
-            IQueryable<global::ApplicationData.Implementation.Passenger> result = null;
-            result = System.Linq.Queryable.AsQueryable(this.CreateQuery<global::ApplicationData.Implementation.Passenger>("[Passengers]"));
-            return result;
+            return System.Linq.Queryable.AsQueryable(this.CreateQuery<global::ApplicationData.Implementation.Passenger>("[Passengers]"));
         }
         
         public IQueryable<global::ApplicationData.Implementation.Reservation> Reservations_Single(Nullable<int> Id)
         {
-            IQueryable<global::ApplicationData.Implementation.Reservation> result = null;
-            result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Reservation>("Reservations_All"), r => ((Id.HasValue == true) && (r.Id == Id)));
-            return result;
+            return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Reservation>("Reservations_All"), r => ((Id.HasValue == true) && (r.Id == Id)));
         }
         
         public IQueryable<global::ApplicationData.Implementation.Reservation> Reservations_SingleOrDefault(Nullable<int> Id)
         {
-            IQueryable<global::ApplicationData.Implementation.Reservation> result = null;
-            result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Reservation>("Reservations_All"), r => ((Id.HasValue == true) && (r.Id == Id)));
-            return result;
+            return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Reservation>("Reservations_All"), r => ((Id.HasValue == true) && (r.Id == Id)));
         }
         
         public IQueryable<global::ApplicationData.Implementation.Reservation> Reservations_All()
         {
-            IQueryable<global::ApplicationData.Implementation.Reservation> result = null;
-            result = System.Linq.Queryable.AsQueryable(this.CreateQuery<global::ApplicationData.Implementation.Reservation>("[Reservations]"));
-            return result;
+            return System.Linq.Queryable.AsQueryable(this.CreateQuery<global::ApplicationData.Implementation.Reservation>("[Reservations]"));
         }
         
         public IQueryable<global::ApplicationData.Implementation.Aircraft> Aircrafts_Single(Nullable<int> Id)
         {
-            IQueryable<global::ApplicationData.Implementation.Aircraft> result = null;
-            result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Aircraft>("Aircrafts_All"), a => ((Id.HasValue == true) && (a.Id == Id)));
-            return result;
+            return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Aircraft>("Aircrafts_All"), a => ((Id.HasValue == true) && (a.Id == Id)));
         }
         
         public IQueryable<global::ApplicationData.Implementation.Aircraft> Aircrafts_SingleOrDefault(Nullable<int> Id)
         {
-            IQueryable<global::ApplicationData.Implementation.Aircraft> result = null;
-            result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Aircraft>("Aircrafts_All"), a => ((Id.HasValue == true) && (a.Id == Id)));
-            return result;
+            return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.Aircraft>("Aircrafts_All"), a => ((Id.HasValue == true) && (a.Id == Id)));
         }
         
         public IQueryable<global::ApplicationData.Implementation.Aircraft> Aircrafts_All()
         {
-            IQueryable<global::ApplicationData.Implementation.Aircraft> result = null;
-            result = System.Linq.Queryable.AsQueryable(this.CreateQuery<global::ApplicationData.Implementation.Aircraft>("[Aircrafts]"));
-            return result;
+            return System.Linq.Queryable.AsQueryable(this.CreateQuery<global::ApplicationData.Implementation.Aircraft>("[Aircrafts]"));
         }
         
         public IQueryable<global::ApplicationData.Implementation.FlightLeg> FlightLegs_Single(Nullable<int> Id)
         {
-            IQueryable<global::ApplicationData.Implementation.FlightLeg> result = null;
-            result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.FlightLeg>("FlightLegs_All"), f => ((Id.HasValue == true) && (f.Id == Id)));
-            return result;
+            return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.FlightLeg>("FlightLegs_All"), f => ((Id.HasValue == true) && (f.Id == Id)));
         }
         
         public IQueryable<global::ApplicationData.Implementation.FlightLeg> FlightLegs_SingleOrDefault(Nullable<int> Id)
         {
-            IQueryable<global::ApplicationData.Implementation.FlightLeg> result = null;
-            result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.FlightLeg>("FlightLegs_All"), f => ((Id.HasValue == true) && (f.Id == Id)));
-            return result;
+            return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.FlightLeg>("FlightLegs_All"), f => ((Id.HasValue == true) && (f.Id == Id)));
         }
         
         public IQueryable<global::ApplicationData.Implementation.FlightLeg> FlightLegs_All()
         {
-            IQueryable<global::ApplicationData.Implementation.FlightLeg> result = null;
-            result = System.Linq.Queryable.AsQueryable(this.CreateQuery<global::ApplicationData.Implementation.FlightLeg>("[FlightLegs]"));
-            return result;
+            return System.Linq.Queryable.AsQueryable(this.CreateQuery<global::ApplicationData.Implementation.FlightLeg>("[FlightLegs]"));
         }
         
         public IQueryable<global::ApplicationData.Implementation.SeatReservation> SeatReservations_Single(Nullable<int> Id)
         {
-            IQueryable<global::ApplicationData.Implementation.SeatReservation> result = null;
-            result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.SeatReservation>("SeatReservations_All"), s => ((Id.HasValue == true) && (s.Id == Id)));
-            return result;
+            return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.SeatReservation>("SeatReservations_All"), s => ((Id.HasValue == true) && (s.Id == Id)));
         }
         
         public IQueryable<global::ApplicationData.Implementation.SeatReservation> SeatReservations_SingleOrDefault(Nullable<int> Id)
         {
-            IQueryable<global::ApplicationData.Implementation.SeatReservation> result = null;
-            result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.SeatReservation>("SeatReservations_All"), s => ((Id.HasValue == true) && (s.Id == Id)));
-            return result;
+            return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.SeatReservation>("SeatReservations_All"), s => ((Id.HasValue == true) && (s.Id == Id)));
         }
         
         public IQueryable<global::ApplicationData.Implementation.SeatReservation> SeatReservations_All()
         {
-            IQueryable<global::ApplicationData.Implementation.SeatReservation> result = null;
-            result = System.Linq.Queryable.AsQueryable(this.CreateQuery<global::ApplicationData.Implementation.SeatReservation>("[SeatReservations]"));
-            return result;
+            return System.Linq.Queryable.AsQueryable(this.CreateQuery<global::ApplicationData.Implementation.SeatReservation>("[SeatReservations]"));
         }
         
         public IQueryable<global::ApplicationData.Implementation.FlightLeg> GetLegsForFlight(Nullable<int> FlightId)
         {
-            IQueryable<global::ApplicationData.Implementation.FlightLeg> result = null;
-            result = System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.FlightLeg>("FlightLegs_All"), f => ((FlightId.HasValue == true) && (f.Flight.Id == FlightId)));
-            return result;
+            return System.Linq.Queryable.Where(this.GetQuery<global::ApplicationData.Implementation.FlightLeg>("FlightLegs_All"), f => ((FlightId.HasValue == true) && (f.Flight.Id == FlightId)));
         }
         
         protected override object CreateObject(System.Type type)
