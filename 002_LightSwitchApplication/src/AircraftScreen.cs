@@ -100,7 +100,7 @@ namespace LightSwitchApplication
 				// Reading this field forces the PropertySetProperties static initializer to run,
 				// so the Aircrafts entry exists before any instance asks for it. The local
 				// variable itself is never used.
-				global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.AircraftScreen, LightSwitchApplication.AircraftScreen.DetailsClass, LightSwitchApplication.Aircraft>.Entry Aircrafts_unused = PropertySetProperties.Aircrafts;
+				global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.AircraftScreen, LightSwitchApplication.AircraftScreen.DetailsClass, LightSwitchApplication.Aircraft>.Entry initializeEntry = PropertySetProperties.Aircrafts;
 			}
 			
 			/// <summary>
@@ -115,8 +115,7 @@ namespace LightSwitchApplication
 			{
 				// This handler and the closing and save-error handlers always return false. They
 				// run no custom logic.
-				bool defaultAction = false;
-				return defaultAction;
+				return false;
 			}
 			
 			private static void __AircraftScreen_InvokeSavedEvent(global::LightSwitchApplication.AircraftScreen s)
@@ -125,8 +124,7 @@ namespace LightSwitchApplication
 			
 			private static bool __AircraftScreen_InvokeClosingEvent(global::LightSwitchApplication.AircraftScreen s)
 			{
-				bool defaultAction = false;
-				return defaultAction;
+				return false;
 			}
 			
 			private static void __AircraftScreen_InvokeCreated(global::LightSwitchApplication.AircraftScreen s)
@@ -139,8 +137,7 @@ namespace LightSwitchApplication
 			
 			private static bool __AircraftScreen_InvokeSaveErrorEvent(global::LightSwitchApplication.AircraftScreen s, global::System.Exception ex)
 			{
-				bool defaultAction = false;
-				return defaultAction;
+				return false;
 			}
 			
 			public DetailsClass()

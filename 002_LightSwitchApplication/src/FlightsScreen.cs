@@ -118,7 +118,7 @@ namespace LightSwitchApplication
 			{
 				// Only Flights is read here, but touching any static field runs the whole
 				// PropertySetProperties initializer, which also creates the Legs entry.
-				global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.FlightsScreen, LightSwitchApplication.FlightsScreen.DetailsClass, LightSwitchApplication.Flight>.Entry Flights_unused = PropertySetProperties.Flights;
+				global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.FlightsScreen, LightSwitchApplication.FlightsScreen.DetailsClass, LightSwitchApplication.Flight>.Entry initializeEntry = PropertySetProperties.Flights;
 			}
 			
 			/// <summary>
@@ -133,8 +133,7 @@ namespace LightSwitchApplication
 			{
 				// This handler and the closing and save-error handlers always return false. They
 				// contain no custom logic.
-				bool defaultAction = false;
-				return defaultAction;
+				return false;
 			}
 			
 			private static void __FlightsScreen_InvokeSavedEvent(global::LightSwitchApplication.FlightsScreen s)
@@ -143,8 +142,7 @@ namespace LightSwitchApplication
 			
 			private static bool __FlightsScreen_InvokeClosingEvent(global::LightSwitchApplication.FlightsScreen s)
 			{
-				bool defaultAction = false;
-				return defaultAction;
+				return false;
 			}
 			
 			private static void __FlightsScreen_InvokeCreated(global::LightSwitchApplication.FlightsScreen s)
@@ -157,8 +155,7 @@ namespace LightSwitchApplication
 			
 			private static bool __FlightsScreen_InvokeSaveErrorEvent(global::LightSwitchApplication.FlightsScreen s, global::System.Exception ex)
 			{
-				bool defaultAction = false;
-				return defaultAction;
+				return false;
 			}
 			
 			public DetailsClass()

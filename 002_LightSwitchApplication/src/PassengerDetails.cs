@@ -99,7 +99,7 @@ namespace LightSwitchApplication
                 // Aircraft is read here, on the calling thread, and captured for the UI delegate.
                 // It arrives in the leg query through Include("Aircraft"), so no extra load is
                 // needed.
-                Aircraft a = leg.Aircraft;
+                Aircraft aircraft = leg.Aircraft;
 
                 // UI can only change from this thread, so we need to run this task there.
                 Microsoft.LightSwitch.Threading.Dispatchers.Main.BeginInvoke(() =>
@@ -108,7 +108,7 @@ namespace LightSwitchApplication
                     // Otherwise the control would briefly draw the previous leg's seats on the new
                     // aircraft's layout.
                     this.airplaneSeatingControl.DataContext = null;
-                    this.airplaneSeatingControl.SetValue(AirplaneUtilities.AirplaneSeatingControl.AircraftInfoProperty, a);
+                    this.airplaneSeatingControl.SetValue(AirplaneUtilities.AirplaneSeatingControl.AircraftInfoProperty, aircraft);
 
                     // Step two runs on the screen's logic dispatcher, because leg.SeatReservations
                     // and the entity data may only be read there. Step three hands the result back
@@ -123,16 +123,16 @@ namespace LightSwitchApplication
                         foreach (SeatReservation seatReservation in leg.SeatReservations)
                         {
                             SeatReservationInfo info;
-                            // Seats held by this passenger are shown with status 3. Seats held by
-                            // anyone else are shown with status 0. The comparison uses
-                            // PassengerId, the screen parameter, not the loaded Passenger entity.
+                            // Seats held by this passenger are shown as Busy. Seats held by anyone
+                            // else are shown as Available. The comparison uses PassengerId, the
+                            // screen parameter, not the loaded Passenger entity.
                             if (seatReservation.Reservation.Passenger.Id == this.PassengerId)
                             {
-                                info = new SeatReservationInfo(seatReservation.Row, seatReservation.Seat, 3);
+                                info = new SeatReservationInfo(seatReservation.Row, seatReservation.Seat, (int)AirplaneUtilities.SeatReservationStatus.Busy);
                             }
                             else
                             {
-                                info = new SeatReservationInfo(seatReservation.Row, seatReservation.Seat, 0);
+                                info = new SeatReservationInfo(seatReservation.Row, seatReservation.Seat, (int)AirplaneUtilities.SeatReservationStatus.Available);
                             }
                             seatReservations.Add(info);
                             // The handler is attached after Add, so building the list raises no
@@ -183,10 +183,10 @@ namespace LightSwitchApplication
                     // was added or edited in this session, matched on the selected leg, Row and
                     // Seat. A seat that is already saved is not found here, and sr stays null for it.
                     SeatReservation sr = changeSet.Where<IEntityObject>(entity => ((IDetailsWithName)entity.Details).Name == "SeatReservation").Cast<SeatReservation>().FirstOrDefault<SeatReservation>(sr2 => sr2.FlightLeg == this.FlightLegs.SelectedItem && sr2.Row == sri.Row && sr2.Seat == sri.Seat);
-                    // Status 1 on the seat-map item undoes a pick. Only a reservation still in the
-                    // Added state is deleted, so a seat that is already saved or only modified is
-                    // left as it is.
-                    if (sri.Status == 1)
+                    // WaitingList on the seat-map item undoes a pick. Only a reservation still in
+                    // the Added state is deleted, so a seat that is already saved or only modified
+                    // is left as it is.
+                    if (sri.Status == (int)AirplaneUtilities.SeatReservationStatus.WaitingList)
                     {
                         // Remove an existing SeatReservation
                         if (sr != null && sr.Details.EntityState == EntityState.Added)
@@ -194,7 +194,7 @@ namespace LightSwitchApplication
                             sr.Delete();
                         }
                     }
-                    else if (sri.Status == 2)
+                    else if (sri.Status == (int)AirplaneUtilities.SeatReservationStatus.Reserved)
                     {
                         // A pending change already exists for this row and seat, so its status is
                         // updated in place. This keeps one SeatReservation per seat instead of
@@ -232,7 +232,7 @@ namespace LightSwitchApplication
             this.FindControl("airplaneSeatingControl").ControlAvailable += this.OnAirplaneSeatingControlAvailable;
         }
 
-        private void OnAirplaneSeatingControlAvailable(object senter, ControlAvailableEventArgs e)
+        private void OnAirplaneSeatingControlAvailable(object sender, ControlAvailableEventArgs e)
         {
             this.airplaneSeatingControl = (AirplaneUtilities.AirplaneSeatingControl)e.Control;
             // Registers this screen as the control's factory, which routes seat picks to
@@ -503,8 +503,7 @@ namespace LightSwitchApplication
 
             private static bool __PassengerDetails_InvokeClosingEvent(PassengerDetails s)
             {
-                bool cancel = false;
-                return cancel;
+                return false;
             }
 
             private static void __PassengerDetails_InvokeCreated(PassengerDetails s)
@@ -518,8 +517,7 @@ namespace LightSwitchApplication
 
             private static bool __PassengerDetails_InvokeSaveErrorEvent(PassengerDetails s, global::System.Exception ex)
             {
-                bool handled = false;
-                return handled;
+                return false;
             }
 
             public DetailsClass()

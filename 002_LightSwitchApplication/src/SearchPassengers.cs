@@ -100,7 +100,7 @@ namespace LightSwitchApplication
 				// Reading this field forces the PropertySetProperties static initializer to run,
 				// so the Passengers entry exists before any instance asks for it. The local
 				// variable itself is never used.
-				global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.SearchPassengers, LightSwitchApplication.SearchPassengers.DetailsClass, LightSwitchApplication.Passenger>.Entry Passengers_unused = PropertySetProperties.Passengers;
+				global::Microsoft.LightSwitch.Details.Framework.Client.ScreenCollectionProperty<LightSwitchApplication.SearchPassengers, LightSwitchApplication.SearchPassengers.DetailsClass, LightSwitchApplication.Passenger>.Entry initializeEntry = PropertySetProperties.Passengers;
 			}
 			
 			/// <summary>
@@ -115,8 +115,7 @@ namespace LightSwitchApplication
 			{
 				// This handler and the closing and save-error handlers always return false. They
 				// run no custom logic.
-				bool defaultAction = false;
-				return defaultAction;
+				return false;
 			}
 			
 			private static void __SearchPassengers_InvokeSavedEvent(global::LightSwitchApplication.SearchPassengers s)
@@ -125,8 +124,7 @@ namespace LightSwitchApplication
 			
 			private static bool __SearchPassengers_InvokeClosingEvent(global::LightSwitchApplication.SearchPassengers s)
 			{
-				bool defaultAction = false;
-				return defaultAction;
+				return false;
 			}
 			
 			private static void __SearchPassengers_InvokeCreated(global::LightSwitchApplication.SearchPassengers s)
@@ -139,8 +137,7 @@ namespace LightSwitchApplication
 			
 			private static bool __SearchPassengers_InvokeSaveErrorEvent(global::LightSwitchApplication.SearchPassengers s, global::System.Exception ex)
 			{
-				bool defaultAction = false;
-				return defaultAction;
+				return false;
 			}
 			
 			public DetailsClass()
