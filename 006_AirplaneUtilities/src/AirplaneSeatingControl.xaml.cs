@@ -293,7 +293,6 @@ namespace AirplaneUtilities
         /// </summary>
         private void OnDataContextContentChanged(object sender, NotifyCollectionChangedEventArgs e)
         {
-            object data;
             ISeatReservationInfo seatingInfo;
             Seat seat;
 
@@ -303,8 +302,7 @@ namespace AirplaneUtilities
 
                     foreach(var item in e.NewItems)
                     {
-                        data = item;
-                        seatingInfo = data as ISeatReservationInfo;
+                        seatingInfo = item as ISeatReservationInfo;
 
                         if (seatingInfo != null)
                         {
@@ -323,8 +321,7 @@ namespace AirplaneUtilities
 
                     foreach (var item in e.OldItems)
                     {
-                        data = item;
-                        seatingInfo = data as ISeatReservationInfo;
+                        seatingInfo = item as ISeatReservationInfo;
 
                         if (seatingInfo != null)
                         {
@@ -341,7 +338,7 @@ namespace AirplaneUtilities
 
                 case NotifyCollectionChangedAction.Reset:
                     // After a reset the whole list is rescanned.
-                    UpdateSeatingDataBinding(DataContext as global::System.Collections.IEnumerable    );
+                    UpdateSeatingDataBinding(DataContext as IEnumerable);
                     break;
 
                 default:
@@ -422,7 +419,7 @@ namespace AirplaneUtilities
         {
             var coords = ComputeLayoutCoordinates(row, seat);
 
-            var element = LayoutRoot.Children.Cast<UIElement>().FirstOrDefault(el => Grid.GetRow((FrameworkElement)el) == coords.Row && Grid.GetColumn((FrameworkElement)el) == coords.Column);
+            var element = LayoutRoot.Children.Cast<UIElement>().FirstOrDefault(el => Grid.GetRow(el) == coords.Row && Grid.GetColumn(el) == coords.Column);
             var seatCtrl = element as Seat;
             Debug.Assert(seatCtrl != null);
 
@@ -455,14 +452,14 @@ namespace AirplaneUtilities
             if (seat < 0)
                 throw new ArgumentOutOfRangeException("seat", "Seat number should be greater than zero");
 
-            var layoutRow = row;
+            var layoutCol = row;
 
             var aisleIndent = aircraftInfo.AislePositions.Count(p => p >= seat);
-            var layoutCol = aircraftInfo.SeatsInRow - seat + aisleIndent + 1;
+            var layoutRow = aircraftInfo.SeatsInRow - seat + aisleIndent + 1;
 
             // The grid row is derived from the seat and the grid column from the plane row,
             // matching the sideways layout.
-            return new LayoutCoords(layoutCol, layoutRow);
+            return new LayoutCoords(layoutRow, layoutCol);
         }
     }
 }

@@ -33,10 +33,10 @@ namespace AirplaneUtilities
         /// </summary>
         public static void OnDataContextChanged(DependencyObject obj, DependencyPropertyChangedEventArgs args)
         {
-            var function = obj.GetValue(DataContextChangedEventHandlersProperty) as EventHandler<DataContextChangedEventArgs>;
-            if (function != null)
+            var handler = obj.GetValue(DataContextChangedEventHandlersProperty) as EventHandler<DataContextChangedEventArgs>;
+            if (handler != null)
             {
-                function(obj, new DataContextChangedEventArgs(args.NewValue, args.OldValue));
+                handler(obj, new DataContextChangedEventArgs(args.NewValue, args.OldValue));
             }
         }
 

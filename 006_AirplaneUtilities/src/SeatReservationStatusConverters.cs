@@ -61,7 +61,7 @@ namespace AirplaneUtilities
         public SeatReservationStatusForegroundConverter()
         {
             greenBrush = new SolidColorBrush(Colors.Green);
-            lightGreenBrush = new SolidColorBrush(Color.FromArgb(0xFF, 0x90, 0xEE, 0x90)); // LightGreen
+            lightGreenBrush = new SolidColorBrush(Colors.LightGreen);
             redBrush = new SolidColorBrush(Colors.Red);
         }
 
