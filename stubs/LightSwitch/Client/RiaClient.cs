@@ -172,7 +172,7 @@ namespace System.ServiceModel.DomainServices.Client
 
 namespace System.ServiceModel.DomainServices
 {
-    /// <summary>Stands for the shared RIA namespace, which 003 imports; nothing of it is called.</summary>
+    /// <summary>Stands for the shared RIA namespace, which the client implementation imports; nothing of it is called.</summary>
     internal static class DomainServices { }
 }
 
