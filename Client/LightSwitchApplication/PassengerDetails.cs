@@ -358,7 +358,7 @@ namespace LightSwitchApplication
         {
             get
             {
-                return (global::LightSwitchApplication.DataWorkspace)((global::Microsoft.LightSwitch.Details.Client.IScreenDetails)this.Details).DataWorkspace;
+                return (global::LightSwitchApplication.DataWorkspace)this.Details.DataWorkspace;
             }
         }
 
